@@ -1,0 +1,193 @@
+namespace BQ2415x11 {
+    using System.IO;
+    using System.Windows.Forms;
+    using ClassLibrary1;
+    using LorreVia;
+
+    public partial class BQ24180 : Form {
+        /// <summary>
+        /// Compile-time constant; changing it needs a rebuild, because nothing shown reads it from
+        /// the device or from a file.
+        /// </summary>
+        private const int revision_code = 1;
+        private CheckBox AutoResetEnable;
+        private bool burst_read;
+        private Button ResetTimerNowButton;
+        #region Private Variables
+        private System.ComponentModel.IContainer components;
+        private Label lblRSense;
+        private Label lblChargeCurrent;
+        private Label lblTerminationCurrent;
+        private ComboBox ChargeCurrentComboBox;
+        private ComboBox TerminationCurrentComboBox;
+        private ComboBox RSenseComboBox;
+        private MenuStrip FormMenuBar;
+        private StatusStrip statusStrip1;
+        private ToolStripStatusLabel FormStatusBar;
+        private ToolStripStatusLabel USBStatusBar;
+        private ClassLibrary1.usb_swiss_army_knife usb;
+        private NumericParser RSenseParser;
+        /// <summary>
+        /// Windows Forms timers raise Tick on the UI thread's message loop, so handlers can touch
+        /// controls directly. A slow I2C transfer inside a handler also freezes the form for that
+        /// long.
+        /// </summary>
+        private System.Windows.Forms.Timer ResetTimer;
+        private System.Windows.Forms.Timer ResetPulse;
+        private ComboBox DCOUTCurrentLimitComboBox;
+        private ComboBox InputCurrentLimitComboBox;
+        private Label labelDCOUTCurrentLimit;
+        private Label lblInputCurrentLimit;
+        private ComboBox BattRegulationVoltageComboBox;
+        private Label lblBattRegulationVoltage;
+        private ToolStrip FormToolBar;
+        private ToolStripButton ImmediateUpdatesButton;
+        private ToolStripLabel DeviceAddressLabel;
+        private ToolStripTextBox DeviceAddress;
+        private ToolStripSeparator DeviceAddressSeperator2;
+        private NumericUpDown AutoResetRate;
+        private Label ResetRate;
+        private GroupBox groupBox1;
+        private LEDControl.LEDControl BoostLED;
+        private ListBox FaultStatus;
+        private Label FaultReportingLabel;
+        private GroupBox groupBox2;
+        private GroupBox groupBox3;
+        private NumericUpDown PeriodicUpdateRate;
+        private Label PeriodicRate;
+        private CheckBox PeriodicUpdates;
+        private Button SampleStatusNowButton;
+        private ToolStripMenuItem optionsToolStripMenuItem;
+        private ToolStripMenuItem colorsToolStripMenuItem;
+        private ToolStripMenuItem highLightToolStripMenuItem;
+        private ToolStripMenuItem highLightTextToolStripMenuItem;
+        private ToolStripMenuItem notSynchronizedToolStripMenuItem;
+        private ToolStripMenuItem notSynchronizedTextToolStripMenuItem;
+        private ToolStripMenuItem highLightedNotSynchronizedToolStripMenuItem;
+        private ToolStripMenuItem highLightedNotSynchronizedTextToolStripMenuItem;
+        private ToolStripMenuItem fileToolStripMenuItem;
+        private ToolStripMenuItem toolsToolStripMenuItem;
+        private ToolStripMenuItem showI2CCommandMonitorToolStripMenuItem;
+        private ToolStripMenuItem loadConfigurationToolStripMenuItem;
+        private ToolStripMenuItem saveConfigurationToolStripMenuItem;
+        private ToolStripMenuItem i2C400kHzToolStripMenuItem;
+        private ToolStripMenuItem i2C100kHzToolStripMenuItem;
+        private LEDControl.LEDControl ResetStrobeLED;
+        private LEDControl.LEDControl PeriodicStrobeLED;
+        private Label BoostActive;
+        private Label StatausIndicationLabel;
+        private ListBox StatusListBox;
+        private bool UpdateFromReg;
+        private Button WriteAll;
+        private Button ReadAll;
+        /// <summary>
+        /// Same UI-thread rule as the reset timers: status sampling and control updates happen one
+        /// after the other, never at the same time.
+        /// </summary>
+        private System.Windows.Forms.Timer StatusTimer;
+        private System.Windows.Forms.Timer StatusPulse;
+        private Label RevisionLabel;
+        private Button RevertAll;
+        private ToolStripMenuItem enableTestModeToolStripMenuItem;
+        /// <summary>
+        /// Also a UI-thread timer; its Tick never overlaps the other timers' handlers, because they
+        /// all share one message loop.
+        /// </summary>
+        private System.Windows.Forms.Timer tmAutoUpdateTimer;
+        private System.Windows.Forms.Timer tmAutoUpdatePulse;
+        private ToolStripButton RunCalcButton;
+        private ToolStripButton NotePadButton;
+        private ToolStripButton TIComButton;
+        private ToolStripMenuItem executeScriptFileToolStripMenuItem;
+        private ToolStripStatusLabel RevisionCodeStatusBar;
+        private LEDControl.LEDControl ChargeLED;
+        private Label ChargeActive;
+        private LEDControl.LEDControl OTGLED;
+        private Label OTGStatus;
+        private GroupBox groupBox4;
+        private CheckBox OTG;
+        private CheckBox ChargeCurrentTermination;
+        private CheckBox HighImpedanceMode;
+        private GroupBox groupBox6;
+        private RadioButton rdoOTGLow;
+        private RadioButton rdoOTGHigh;
+        private CheckBox STATPin;
+        private CheckBox ChargerDisable;
+        private Button btnChargerReset;
+        private ToolStripStatusLabel softwareVersionStatusBar;
+        private ComboBox comboBoxMaximumChargeCurrent;
+        private Label labelMaximumBatteryRegulationVoltage;
+        private ComboBox comboBoxMaximumBatteryRegulationVoltage;
+        private Label labelMaximumChargeCurrent;
+        private ComboBox comboBoxSpecialChargeVoltage;
+        private Label labelSpecialChargeVoltage;
+        private Label label2;
+        private Label label3;
+        private Label labelDPM;
+        private Label labelCD;
+        private GroupBox groupBox8;
+        private RadioButton radioButtonLow;
+        private RadioButton radioButtonHigh;
+        private GroupBox groupBox9;
+        private GroupBox groupBox10;
+        private ToolStripStatusLabel toolStripStatusLabel1;
+        private Label labelOTG;
+        private Label label5;
+        private ToolStripSeparator toolStripSeparator2;
+        private CheckBox checkBoxEnableDCOUT;
+        private RadioButton rdoBoost;
+        private RadioButton rdoCharger;
+        private GroupBox groupBox5;
+        private ToolStripButton AutoReadButton;
+        private ToolStripSeparator toolStripSeparator3;
+        private ToolStripSeparator DeviceAddressSeperator1;
+        private ToolStripButton toolStripButton1;
+        private ToolStripSeparator toolStripSeparator1;
+        private ToolStripSeparator toolStripSeparator5;
+        private GroupBox groupBox7;
+        private Label TSFaultModeLabel;
+        private ListBox TSFaultModelistBox;
+        private CheckBox EnableTSFunctioncheckBox;
+        private CheckBox SlowTimercheckBox;
+        private Label label1;
+        private ComboBox SafetyTimerLimitcomboBox;
+        private ToolStripSeparator toolStripSeparator4;
+        private ToolStripButton toolStripButton3;
+        private ToolStripComboBox toolStripComboBox1;
+        private TestMode tm;
+        private SoftTrim st;
+        private OutputData od;
+        private MuxControl mc;
+        private DigTest dt;
+        private LorreVia.Registers.Registers UserRegs;
+        private System.IO.Stream logfile;
+        private bool always_allow_test_mode;
+        private bool enable_test_mode_option;
+
+        private int i2c_address;
+        private bool in_test_mode;
+        private string[] cmd_line;
+        private int ic;
+        private bool tmr_timeout;
+
+        /// <summary>
+        /// Plain pass-through with no range check, so any int is stored as given.
+        /// </summary>
+        public int IC
+            {
+            get { return ic; }
+            set { ic = value; }
+            }
+
+        /// <summary>
+        /// Stored without validation; nothing here limits the value to the range an I2C address can
+        /// take. Callers must supply a value the adapter accepts.
+        /// </summary>
+        public int I2C_Address
+            {
+            get { return i2c_address; }
+            set { i2c_address = value; }
+            }
+        #endregion
+        }
+    }
