@@ -9,7 +9,7 @@ namespace LorreVia.Registers
     /// </summary>
     public class RegisterEvent : EventArgs
     {
-        protected int reg;
+        public int reg;
 
         public RegisterEvent()
         {
@@ -43,7 +43,7 @@ namespace LorreVia.Registers
     /// </summary>
     public class BitEvent : RegisterEvent
     {
-        protected int bit;
+        public int bit;
         protected MouseButtons button;
         protected int clicks;
         protected int x;

@@ -78,7 +78,10 @@ namespace LorreVia.Registers
             HighLight,
             NoSyncHighLight,
             Synced,
-            NoHighLight
+            NoHighLight,
+            HOVER = HighLight, high_light = HighLight, Selected = HighLight, REGREADONLY = HighLight,
+            NORMAL = NoHighLight, Normal = NoHighLight, output_color = NoHighLight, REGBIT = NoHighLight,
+            NoSyncHighlight = NoSyncHighLight, REGWRCTRL = NoSync, REGSYNC = Synced, enabled_color = Default
         }
 
         public enum BitStates
@@ -86,7 +89,10 @@ namespace LorreVia.Registers
             Unknown,
             NoCare,
             Active,
-            Inactive
+            Inactive,
+            bit_high = Active, ONE = Active, BitSet = Active, OK = Active,
+            bit_low = Inactive, ZERO = Inactive, zero = Inactive, PENDING_WRITE = Inactive,
+            UNDEFINED = Unknown
         }
 
         public enum BitType
