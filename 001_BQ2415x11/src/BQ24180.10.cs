@@ -1,7 +1,5 @@
 using System.Windows.Forms;
 using LorreVia.Registers;
-using LorreVia.UsbBridge;
-using LorreVia.BitField;
 
 namespace BQ2415x11
 {

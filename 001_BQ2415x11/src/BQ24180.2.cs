@@ -11,8 +11,6 @@ namespace BQ2415x11
 
     public partial class BQ24180 : Form
     {
-        private int i2c_address;
-
         private void EEPROMCopy_Click(object sender, EventArgs e)
         {
             if (st.DigTest.Checked)
@@ -599,7 +597,7 @@ namespace BQ2415x11
             tm.AutoUpdateStrobeLED.Mode = LEDControl.ItemModes.NormalItem;
 
             byte addr = (byte)i2c_address;
-            usb_swiss_army_knife.USBCommands cmd = usb_swiss_army_knife.USBCommands.Registers_Read;
+            usb_swiss_army_knife.USBCommands cmd = usb_swiss_army_knife.USBCommands.GeneralAccess;
             // The buffer holds 8 + 52 bytes, so AutoUpdateCount must stay small enough that the
             // data after the header fits.
             usb_swiss_army_knife.USBCommand usb_cmd = new usb_swiss_army_knife.USBCommand(cmd, 8 + 52);

@@ -11,8 +11,6 @@ namespace BQ2415x11
 {
     public partial class BQ24180 : Form
     {
-        private int i2c_address;
-
         private void GeneralListBox_SelectedIndexChanged(Control c)
         {
             ListBox cctrl = (ListBox)c;
@@ -538,7 +536,7 @@ namespace BQ2415x11
 
         private void ReadAllUserRegs_BurstMode(Registers the_regs)
         {
-            usb_swiss_army_knife.USBCommand u = new usb_swiss_army_knife.USBCommand(usb_swiss_army_knife.USBCommands.USBC_CONFIG_IO, (byte)0x0f);
+            usb_swiss_army_knife.USBCommand u = new usb_swiss_army_knife.USBCommand(usb_swiss_army_knife.USBCommands.GeneralAccess, (byte)0x0f);
             const byte START_AND_STOP = 0xf4;
             // The 7-bit address is shifted left one place into the 8-bit form the command expects.
             // For example, 0x6B becomes 0xD6.

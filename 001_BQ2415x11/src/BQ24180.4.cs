@@ -4,7 +4,6 @@ using System.Linq;
 using System.Windows.Forms;
 using LorreVia.Registers;
 using System.Drawing;
-using System.Deployment.Application;
 
 #endregion
 
@@ -790,6 +789,9 @@ namespace BQ2415x11
                             ((ErrorProvider)TerminationCurrentComboBox.Tag).SetError(TerminationCurrentComboBox, "");
                             TerminationCurrentComboBox.SelectedIndex = (int)(UserRegs.GetRegisterValue(e.reg) & 0x07);
                             break;
+                        case 3:
+                        case 4:
+                        case 5:
                         case 6:
                             ((ErrorProvider)ChargeCurrentComboBox.Tag).SetError(ChargeCurrentComboBox, "");
                             // Bits 3-6 of register 4 hold the charge-current code.
@@ -823,7 +825,7 @@ namespace BQ2415x11
                                 radioButtonHigh.Checked = true;
                             else
                                 radioButtonLow.Checked = true;
-                            rdoOTGHighLow_CheckedChanged(rdoOTGHigh, null);
+                            radioButtonLow_CheckedChanged(radioButtonLow, null);
                             break;
                         case 4:
                             if (UserRegs.GetBitState(e.reg, e.bit) == Registers.BitStates.ONE)

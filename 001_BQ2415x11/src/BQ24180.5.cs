@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using ClassLibrary1;
-using System.Deployment;
 using Microsoft.Win32;
 using System.Diagnostics;
 using LorreVia;
@@ -204,9 +203,6 @@ namespace BQ2415x11
             }
         }
 
-        private int i2c_address;
-        private int ic;
-
         private void UpdateShadow(int reg_num)
         {
             UpdateShadow(reg_num, false, UserRegs);
@@ -243,10 +239,9 @@ namespace BQ2415x11
                         case DialogResult.No: the_regs.SetRegisterValue(reg_num, the_regs.GetRegisterValue(reg_num) & ~0x20L); break;
                     }
                 }
-                // The shadow holds the last byte sent to the chip. The bus is written only when
-                // the value differs, so an unchanged register is never rewritten here. ForceUpdate
-                // writes regardless.
-                if (myTag.shadow[reg_num] != the_regs.GetRegisterValue(reg_num))
+                // The shadow holds the last byte sent to the chip. The bus is written when the
+                // value differs, or always when force_update is set.
+                if (force_update || myTag.shadow[reg_num] != the_regs.GetRegisterValue(reg_num))
                 {
                     myTag.shadow[reg_num] = (byte)the_regs.GetRegisterValue(reg_num);
                     int address = i2c_address;
@@ -263,11 +258,10 @@ namespace BQ2415x11
             {
                 for (int i = 0; i < the_regs.BitCount; i++)
                 {
-                    // bit_val is set when the displayed bit is zero, which inverts the comparison.
-                    // The bit is coloured NoSyncHighlight when this inverted value XOR the shadow
-                    // bit is zero, that is, when the shown bit equals the shadow bit.
+                    // bit_val is set when the displayed bit is one. The bit is coloured
+                    // NoSyncHighlight when it differs from the shadow bit.
                     int bit_val = 0;
-                    if (the_regs.GetBitState(reg_num, i) == Registers.BitStates.zero)
+                    if (the_regs.GetBitState(reg_num, i) == Registers.BitStates.ONE)
                     {
                         bit_val = (1 << i);
                     }
@@ -313,10 +307,9 @@ namespace BQ2415x11
             // straight onto them. Reselecting the current value skips the write.
             if ((reg_val & 0x7) != val)
             {
-                // Arguments are register, value, shift and a mask of 0x70. The charge-current
-                // handler passes shift 3 with mask 0x07, so the mask here is not the complement of
-                // the field being set.
-                setRegWithNewValue(4, val, 0, 0x70);
+                // Arguments are register, value, shift and a mask of 0x78 that keeps the
+                // charge-current field, bits 3..6.
+                setRegWithNewValue(4, val, 0, 0x78);
                 UpdateShadow(4);
             }
         }

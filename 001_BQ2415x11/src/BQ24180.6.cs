@@ -1,10 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using System.Deployment.Application;
 using System.IO;
-using TI.USBCommLib;
-using TI.LEDControl;
 
 namespace BQ2415x11
 {

@@ -2,8 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Resources;
-using TI.Controls;
-using TI.UsbSaaAdapter;
 using LEDControl;
 using System.IO;
 using System.Security.Cryptography;

@@ -2,17 +2,13 @@ using System;
 using System.Windows.Forms;
 using LorreVia.Registers;
 using xUSBProtocol;
-using usb_saa_adapter;
 using System.Security.Cryptography;
 using LorreVia;
-using LorreVia.File_Viewer;
 
 namespace BQ2415x11
 {
     public partial class BQ24180 : System.Windows.Forms.Form
     {
-        private int ic;
-
         #region Dispose
         /// <summary>
         /// Clean up any resources being used.

@@ -283,24 +283,28 @@ public partial class BQ24180 : Form
         this.toolsToolStripMenuItem.Name = "toolsToolStripMenuItem";
         this.toolsToolStripMenuItem.Size = new Size(44, 20);
         this.toolsToolStripMenuItem.Text = "Tools";
+        this.toolsToolStripMenuItem.DropDownOpening += new System.EventHandler(this.toolsToolStripMenuItem_DropDownOpening);
         // 
         // showI2CCommandMonitorToolStripMenuItem
         // 
         this.showI2CCommandMonitorToolStripMenuItem.Name = "showI2CCommandMonitorToolStripMenuItem";
         this.showI2CCommandMonitorToolStripMenuItem.Size = new Size(220, 22);
         this.showI2CCommandMonitorToolStripMenuItem.Text = "Show I2C Command Monitor";
+        this.showI2CCommandMonitorToolStripMenuItem.Click += new System.EventHandler(this.showI2CCommandMonitorToolStripMenuItem_Click);
         // 
         // i2C400kHzToolStripMenuItem
         // 
         this.i2C400kHzToolStripMenuItem.Name = "i2C400kHzToolStripMenuItem";
         this.i2C400kHzToolStripMenuItem.Size = new Size(220, 22);
         this.i2C400kHzToolStripMenuItem.Text = "I2C 400kHz";
+        this.i2C400kHzToolStripMenuItem.Click += new System.EventHandler(this.i2C400kHzToolStripMenuItem_Click);
         // 
         // i2C100kHzToolStripMenuItem
         // 
         this.i2C100kHzToolStripMenuItem.Name = "i2C100kHzToolStripMenuItem";
         this.i2C100kHzToolStripMenuItem.Size = new Size(220, 22);
         this.i2C100kHzToolStripMenuItem.Text = "I2C 100kHz";
+        this.i2C100kHzToolStripMenuItem.Click += new System.EventHandler(this.i2C100kHzToolStripMenuItem_Click);
         // 
         // enableTestModeToolStripMenuItem
         // 
@@ -315,6 +319,7 @@ public partial class BQ24180 : Form
         this.executeScriptFileToolStripMenuItem.Name = "executeScriptFileToolStripMenuItem";
         this.executeScriptFileToolStripMenuItem.Size = new Size(220, 22);
         this.executeScriptFileToolStripMenuItem.Text = "Execute Script File...";
+        this.executeScriptFileToolStripMenuItem.Click += new System.EventHandler(this.executeScriptFileToolStripMenuItem_Click);
         // 
         // optionsToolStripMenuItem
         // 
@@ -343,36 +348,42 @@ public partial class BQ24180 : Form
         this.highLightToolStripMenuItem.Name = "highLightToolStripMenuItem";
         this.highLightToolStripMenuItem.Size = new Size(266, 22);
         this.highLightToolStripMenuItem.Text = "High Light";
+        this.highLightToolStripMenuItem.Click += new System.EventHandler(this.highLightToolStripMenuItem_Click);
         // 
         // highLightTextToolStripMenuItem
         // 
         this.highLightTextToolStripMenuItem.Name = "highLightTextToolStripMenuItem";
         this.highLightTextToolStripMenuItem.Size = new Size(266, 22);
         this.highLightTextToolStripMenuItem.Text = "High Light Text";
+        this.highLightTextToolStripMenuItem.Click += new System.EventHandler(this.highLightTextToolStripMenuItem_Click);
         // 
         // notSynchronizedToolStripMenuItem
         // 
         this.notSynchronizedToolStripMenuItem.Name = "notSynchronizedToolStripMenuItem";
         this.notSynchronizedToolStripMenuItem.Size = new Size(266, 22);
         this.notSynchronizedToolStripMenuItem.Text = "Not Synchronized";
+        this.notSynchronizedToolStripMenuItem.Click += new System.EventHandler(this.notSynchronizedToolStripMenuItem_Click);
         // 
         // notSynchronizedTextToolStripMenuItem
         // 
         this.notSynchronizedTextToolStripMenuItem.Name = "notSynchronizedTextToolStripMenuItem";
         this.notSynchronizedTextToolStripMenuItem.Size = new Size(266, 22);
         this.notSynchronizedTextToolStripMenuItem.Text = "Not Synchronized Text";
+        this.notSynchronizedTextToolStripMenuItem.Click += new System.EventHandler(this.notSynchronizedTextToolStripMenuItem_Click);
         // 
         // highLightedNotSynchronizedToolStripMenuItem
         // 
         this.highLightedNotSynchronizedToolStripMenuItem.Name = "highLightedNotSynchronizedToolStripMenuItem";
         this.highLightedNotSynchronizedToolStripMenuItem.Size = new Size(266, 22);
         this.highLightedNotSynchronizedToolStripMenuItem.Text = "High Lighted && Not Synchronized";
+        this.highLightedNotSynchronizedToolStripMenuItem.Click += new System.EventHandler(this.highLightedNotSynchronizedToolStripMenuItem_Click);
         // 
         // highLightedNotSynchronizedTextToolStripMenuItem
         // 
         this.highLightedNotSynchronizedTextToolStripMenuItem.Name = "highLightedNotSynchronizedTextToolStripMenuItem";
         this.highLightedNotSynchronizedTextToolStripMenuItem.Size = new Size(266, 22);
         this.highLightedNotSynchronizedTextToolStripMenuItem.Text = "High Lighted && Not Synchronized Text";
+        this.highLightedNotSynchronizedTextToolStripMenuItem.Click += new System.EventHandler(this.highLightedNotSynchronizedTextToolStripMenuItem_Click);
         // 
         // statusStrip1
         // 
@@ -506,6 +517,7 @@ public partial class BQ24180 : Form
         this.ImmediateUpdatesButton.Text = "Write On Change: OFF";
         this.ImmediateUpdatesButton.ToolTipText = "Automatic Writes On/Off";
         this.ImmediateUpdatesButton.Click += new System.EventHandler(this.ImmediateUpdatesButton_Click);
+        this.ImmediateUpdatesButton.CheckedChanged += new System.EventHandler(this.ImmediateUpdatesButton_CheckedChanged);
         // 
         // DeviceAddressSeperator1
         // 
@@ -618,6 +630,8 @@ public partial class BQ24180 : Form
         this.DCOUTCurrentLimitComboBox.Size = new Size(100, 21);
         this.DCOUTCurrentLimitComboBox.TabIndex = 13;
         this.DCOUTCurrentLimitComboBox.SelectedIndexChanged += new System.EventHandler(this.LowBattThresholdComboBox_SelectedIndexChanged);
+        this.DCOUTCurrentLimitComboBox.MouseEnter += new System.EventHandler(this.LowBattThresholdComboBox_MouseEnter);
+        this.DCOUTCurrentLimitComboBox.MouseLeave += new System.EventHandler(this.LowBattThresholdComboBox_MouseLeave);
         // 
         // InputCurrentLimitComboBox
         // 
@@ -637,6 +651,8 @@ public partial class BQ24180 : Form
         this.InputCurrentLimitComboBox.Size = new Size(100, 21);
         this.InputCurrentLimitComboBox.TabIndex = 14;
         this.InputCurrentLimitComboBox.SelectedIndexChanged += new System.EventHandler(this.InputCurrentLimitComboBox_SelectedIndexChanged);
+        this.InputCurrentLimitComboBox.MouseEnter += new System.EventHandler(this.InputCurrentLimitComboBox_MouseEnter);
+        this.InputCurrentLimitComboBox.MouseLeave += new System.EventHandler(this.InputCurrentLimitComboBox_MouseLeave);
         // 
         // labelDCOUTCurrentLimit
         // 
@@ -670,6 +686,9 @@ public partial class BQ24180 : Form
         this.BattRegulationVoltageComboBox.Name = "BattRegulationVoltageComboBox";
         this.BattRegulationVoltageComboBox.Size = new Size(100, 21);
         this.BattRegulationVoltageComboBox.TabIndex = 17;
+        this.BattRegulationVoltageComboBox.SelectedIndexChanged += new System.EventHandler(this.BattRegulationVoltageComboBox_SelectedIndexChanged);
+        this.BattRegulationVoltageComboBox.MouseEnter += new System.EventHandler(this.BattRegulationVoltageComboBox_MouseEnter);
+        this.BattRegulationVoltageComboBox.MouseLeave += new System.EventHandler(this.BattRegulationVoltageComboBox_MouseLeave);
         // 
         // lblBattRegulationVoltage
         // 
@@ -708,6 +727,7 @@ public partial class BQ24180 : Form
         this.ResetTimerNowButton.MouseLeave += new System.EventHandler(this.AutoResetEnable_MouseLeave);
         this.ResetTimerNowButton.Click += new System.EventHandler(this.ResetTimerNowButton_Click);
         this.ResetTimerNowButton.MouseEnter += new System.EventHandler(this.AutoResetEnable_MouseEnter);
+        this.ResetTimerNowButton.MouseEnter += new System.EventHandler(this.ResetTimerNowButton_MouseEnter);
         // 
         // AutoResetRate
         // 
@@ -786,6 +806,9 @@ public partial class BQ24180 : Form
         this.FaultStatus.Size = new Size(178, 108);
         this.FaultStatus.TabIndex = 36;
         this.FaultStatus.Enter += new System.EventHandler(this.FaultStatus_Enter);
+        this.FaultStatus.SelectedIndexChanged += new System.EventHandler(this.FaultStatus_SelectedIndexChanged);
+        this.FaultStatus.MouseEnter += new System.EventHandler(this.FaultStatus_MouseEnter);
+        this.FaultStatus.MouseLeave += new System.EventHandler(this.FaultStatus_MouseLeave);
         // 
         // FaultReportingLabel
         // 
@@ -859,6 +882,20 @@ public partial class BQ24180 : Form
         this.comboBoxMaximumBatteryRegulationVoltage.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
         this.comboBoxMaximumBatteryRegulationVoltage.ForeColor = Color.Black;
         this.comboBoxMaximumBatteryRegulationVoltage.FormattingEnabled = true;
+        this.comboBoxMaximumBatteryRegulationVoltage.Items.AddRange(new object[] {
+            "4.20 V",
+            "4.22 V",
+            "4.24 V",
+            "4.26 V",
+            "4.28 V",
+            "4.30 V",
+            "4.32 V",
+            "4.34 V",
+            "4.36 V",
+            "4.38 V",
+            "4.40 V",
+            "4.42 V",
+            "4.44 V"});
         this.comboBoxMaximumBatteryRegulationVoltage.Location = new Point(234, 221);
         this.comboBoxMaximumBatteryRegulationVoltage.Name = "comboBoxMaximumBatteryRegulationVoltage";
         this.comboBoxMaximumBatteryRegulationVoltage.Size = new Size(100, 21);
@@ -884,6 +921,15 @@ public partial class BQ24180 : Form
         this.comboBoxSpecialChargeVoltage.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
         this.comboBoxSpecialChargeVoltage.ForeColor = Color.Black;
         this.comboBoxSpecialChargeVoltage.FormattingEnabled = true;
+        this.comboBoxSpecialChargeVoltage.Items.AddRange(new object[] {
+            "4.20 V",
+            "4.28 V",
+            "4.36 V",
+            "4.44 V",
+            "4.52 V",
+            "4.60 V",
+            "4.68 V",
+            "4.76 V"});
         this.comboBoxSpecialChargeVoltage.Location = new Point(234, 195);
         this.comboBoxSpecialChargeVoltage.Name = "comboBoxSpecialChargeVoltage";
         this.comboBoxSpecialChargeVoltage.Size = new Size(100, 21);
@@ -994,6 +1040,9 @@ public partial class BQ24180 : Form
         this.PeriodicUpdates.TabIndex = 24;
         this.PeriodicUpdates.Text = "Automatic Reads";
         this.PeriodicUpdates.UseVisualStyleBackColor = true;
+        this.PeriodicUpdates.CheckedChanged += new System.EventHandler(this.PeriodicUpdates_CheckedChanged);
+        this.PeriodicUpdates.MouseEnter += new System.EventHandler(this.PeriodicUpdates_MouseEnter);
+        this.PeriodicUpdates.MouseLeave += new System.EventHandler(this.PeriodicUpdates_MouseLeave);
         // 
         // SampleStatusNowButton
         // 
@@ -1030,6 +1079,7 @@ public partial class BQ24180 : Form
         this.RevertAll.TabIndex = 45;
         this.RevertAll.Text = "Revert All";
         this.RevertAll.UseVisualStyleBackColor = true;
+        this.RevertAll.Click += new System.EventHandler(this.RevertAll_Click);
         // 
         // StatausIndicationLabel
         // 
@@ -1056,6 +1106,9 @@ public partial class BQ24180 : Form
         this.StatusListBox.Size = new Size(113, 56);
         this.StatusListBox.TabIndex = 41;
         this.StatusListBox.Enter += new System.EventHandler(this.StatusListBox_Enter);
+        this.StatusListBox.SelectedIndexChanged += new System.EventHandler(this.StatusListBox_SelectedIndexChanged);
+        this.StatusListBox.MouseEnter += new System.EventHandler(this.StatusListBox_MouseEnter);
+        this.StatusListBox.MouseLeave += new System.EventHandler(this.StatusListBox_MouseLeave);
         // 
         // ReadAll
         // 
@@ -1066,6 +1119,7 @@ public partial class BQ24180 : Form
         this.ReadAll.Text = "Read All";
         this.ReadAll.UseVisualStyleBackColor = true;
         this.ReadAll.Visible = false;
+        this.ReadAll.Click += new System.EventHandler(this.ReadAll_Click);
         // 
         // RevisionLabel
         // 
@@ -1613,6 +1667,8 @@ public partial class BQ24180 : Form
         this.ChargeLED.Size = new Size(23, 23);
         this.ChargeLED.TabIndex = 34;
         this.ChargeLED.Visible = false;
+        this.ChargeLED.MouseEnter += new System.EventHandler(this.ChargeLED_MouseEnter);
+        this.ChargeLED.MouseLeave += new System.EventHandler(this.ChargeLED_MouseLeave);
         // 
         // OTGLED
         // 
@@ -1639,6 +1695,8 @@ public partial class BQ24180 : Form
         this.BoostLED.Size = new Size(23, 23);
         this.BoostLED.TabIndex = 32;
         this.BoostLED.Visible = false;
+        this.BoostLED.MouseEnter += new System.EventHandler(this.BoostLED_MouseEnter);
+        this.BoostLED.MouseLeave += new System.EventHandler(this.BoostLED_MouseLeave);
         // 
         // BQ24180
         // 

@@ -189,5 +189,86 @@ namespace BQ2415x11 {
             set { i2c_address = value; }
             }
         #endregion
+
+        /// <summary>
+        /// Arguments: 53 or 56 picks the chip variant (56 by default); /testmode offers test mode
+        /// and scripts in the Tools menu.
+        /// </summary>
+        public BQ24180(string[] args)
+        {
+            InitializeComponent();
+            cmd_line = args;
+            ic = 56;
+            foreach (string arg in cmd_line)
+            {
+                if (arg == "53" || arg == "56")
+                    ic = int.Parse(arg);
+                else if (arg.ToLower() == "/testmode")
+                    enable_test_mode_option = true;
+            }
+
+            this.DeviceAddress.TextChanged += new System.EventHandler(this.DeviceAddress_TextChanged);
+            this.DeviceAddress.KeyPress += new KeyPressEventHandler(this.DeviceAddress_KeyPress);
+            DeviceAddress_TextChanged(DeviceAddress, null);
+
+            this.ResetTimer = new System.Windows.Forms.Timer();
+            this.ResetTimer.Tick += new System.EventHandler(this.ResetTimer_Tick);
+            this.ResetPulse = new System.Windows.Forms.Timer();
+            this.ResetPulse.Interval = 100;
+            this.ResetPulse.Tick += new System.EventHandler(this.ResetPulse_Tick);
+            this.StatusTimer = new System.Windows.Forms.Timer();
+            this.StatusTimer.Tick += new System.EventHandler(this.StatusTimer_Tick);
+            this.StatusPulse = new System.Windows.Forms.Timer();
+            this.StatusPulse.Interval = 100;
+            this.StatusPulse.Tick += new System.EventHandler(this.StatusPulse_Tick);
+            this.tmAutoUpdateTimer = new System.Windows.Forms.Timer();
+            this.tmAutoUpdateTimer.Tick += new System.EventHandler(this.tmAutoUpdateTimer_Tick);
+            this.tmAutoUpdatePulse = new System.Windows.Forms.Timer();
+            this.tmAutoUpdatePulse.Interval = 100;
+            this.tmAutoUpdatePulse.Tick += new System.EventHandler(this.tmAutoUpdatePulse_Tick);
+
+            usb = new usb_swiss_army_knife(null, "", USBStatusBar);
+            RSenseParser = new NumericParser(RSenseComboBox, 3, new string[] { "Ohm" });
+
+            tm = new TestMode();
+            st = new SoftTrim();
+            od = new OutputData();
+            mc = new MuxControl();
+            dt = new DigTest();
+
+            // Each grid's offset is the I2C address of its first register.
+            LorreVia.Registers.Registers[] grids = { UserRegs, tm.TestModeRegs, st.SoftTrimRegs, dt.DigTestRegs, mc.MuxControlRegs, dt.BistRegs, od.OutputDataRegs, st.EEPROMRegs };
+            byte[] offsets = { 0x00, 0x07, 0x09, 0x09, 0x10, 0x10, 0x20, 0x29 };
+            for (int i = 0; i < grids.Length; i++)
+            {
+                RegistersTag tag = new RegistersTag();
+                tag.offset = offsets[i];
+                tag.shadow = new byte[grids[i].RegCount];
+                tag.field_list = new ControlAssociation[grids[i].RegCount, grids[i].BitCount];
+                grids[i].Tag = tag;
+            }
+
+            this.UserRegs.ReadRegister += new LorreVia.Registers.ReadRegisterDelegate(this.UserRegs_ReadRegister);
+            this.UserRegs.WriteRegister += new LorreVia.Registers.WriteRegisterDelegate(this.UserRegs_WriteRegister);
+            this.UserRegs.BitChanged += new LorreVia.Registers.BitChangedDelegate(this.UserRegs_BitChanged);
+            this.UserRegs.BitClicked += new LorreVia.Registers.BitClickedDelegate(this.Registers_BitClicked);
+            this.UserRegs.MouseEnteringBit += new LorreVia.Registers.MouseEnteringBitDelegate(this.UserRegs_MouseEnteringBit);
+            this.UserRegs.MouseLeavingBit += new LorreVia.Registers.MouseLeavingBitDelegate(this.UserRegs_MouseLeavingBit);
+
+            DCOUTCurrentLimitComboBox.Tag = new ErrorProvider();
+            InputCurrentLimitComboBox.Tag = new ErrorProvider();
+            TerminationCurrentComboBox.Tag = new ErrorProvider();
+        }
+
+        /// <summary>
+        /// The Device Address box holds the 7-bit address in hex; text that is not hex keeps the
+        /// previous address.
+        /// </summary>
+        private void DeviceAddress_TextChanged(object sender, System.EventArgs e)
+        {
+            int address;
+            if (int.TryParse(DeviceAddress.Text, System.Globalization.NumberStyles.HexNumber, null, out address))
+                i2c_address = address;
+        }
         }
     }
