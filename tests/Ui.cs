@@ -83,16 +83,13 @@ static class Ui
         t.Interval = 200;
         t.Tick += delegate
         {
-            foreach (Form f in Application.OpenForms)
+            foreach (Form f in new System.Collections.ArrayList(Application.OpenForms))
             {
                 if (!f.Modal)
                     continue;
-                if (text != null)
-                {
-                    Control[] boxes = f.Controls.Find("fileNameComboBox", true);
-                    if (boxes.Length > 0)
-                        boxes[0].Text = text;
-                }
+                foreach (Control c in f.Controls)
+                    if (text != null && c is ComboBox && ((ComboBox)c).DropDownStyle == ComboBoxStyle.DropDown)
+                        c.Text = text;
                 foreach (Button b in FindButtons(f))
                 {
                     if (b.Text.Replace("&", "").Contains(button))
