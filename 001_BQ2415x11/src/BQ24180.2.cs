@@ -18,13 +18,13 @@ namespace BQ2415x11
                     return;
                 else
                 {
-                    // Bit 0 of test-mode register 7 is cleared with the other bits kept. The
+                    // Bit 0 of test-mode register 0 is cleared with the other bits kept. The
                     // unchecked cast is needed because ~0x01 is a negative int constant being
                     // widened to long.
-                    tm.TestModeRegs.SetRegisterValue(7, tm.TestModeRegs.GetRegisterValue(7) & unchecked((long)~0x01));
+                    tm.TestModeRegs.SetRegisterValue(0, tm.TestModeRegs.GetRegisterValue(0) & unchecked((long)~0x01));
                     // The cleared bit is written to the device at once so DigTest is off before
                     // the trim registers are written below.
-                    UpdateShadow(7, true, tm.TestModeRegs);
+                    UpdateShadow(0, true, tm.TestModeRegs);
                 }
 
             // Index i covers the soft-trim bank, so the EEPROM bank must hold at least
@@ -617,9 +617,9 @@ namespace BQ2415x11
             if (usb_cmd.data[1] == 0x00)
                 for (int index = 0; index < (int)tm.AutoUpdateCount.Value; index++)
                 {
-                    Registers regs = GetRegs(index);
+                    Registers regs = GetRegs((int)tm.AutoUpdateAddress.Value + index);
                     if (regs != null)
-                        tmAutoUpdateData(regs, index, usb_cmd.data);
+                        tmAutoUpdateData(regs, (int)tm.AutoUpdateAddress.Value + index, usb_cmd.data);
                 }
         }
 
@@ -655,9 +655,9 @@ namespace BQ2415x11
         {
             RegistersTag the_tag = (RegistersTag)the_regs.Tag;
             int rel_reg = abs_reg - the_tag.offset;
-            // Data bytes start at index 2 of the reply, so register n is at data[n + 2]. The
-            // shadow is filled first and then the control is reverted to show it.
-            the_tag.shadow[rel_reg] = data[abs_reg + 2];
+            // Data bytes start at index 2 of the reply, so register AutoUpdateAddress + k is at
+            // data[k + 2]. The shadow is filled first and then the control is reverted to show it.
+            the_tag.shadow[rel_reg] = data[abs_reg - (int)tm.AutoUpdateAddress.Value + 2];
             RevertReg(the_regs, rel_reg);
         }
 
@@ -778,14 +778,14 @@ namespace BQ2415x11
         private void ClearMemory_Click(object sender, EventArgs e)
         {
             // Bit 7 of test-mode register 1 is set in the bank, and the same bit is ORed onto the
-            // shadow value sent to the device.
+            // shadow value sent to the device at the bank's offset.
             tm.TestModeRegs.SetBitState(1, 7, Registers.BitStates.BitSet);
             byte addr = (byte)i2c_address;
             RegistersTag tag = (RegistersTag)tm.TestModeRegs.Tag;
             byte data = 0x80;
             data |= tag.shadow[1];
 
-            usb.WriteI2CByte(addr, 1, data);
+            usb.WriteI2CByte(addr, (byte)(1 + tag.offset), data);
         }
 
         private void Registers_WriteRegister(object sender, RegisterEvent e)

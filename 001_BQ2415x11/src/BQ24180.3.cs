@@ -365,7 +365,7 @@ namespace BQ2415x11
                     // Bit 7 is set in the shadow copy first, so the byte written keeps the other
                     // bits of test register 0.
                     tm.shadow_regs[0] |= 0x80;
-                    usb.WriteI2CByte((byte)address, 0x03, tm.shadow_regs[0]);  // enter test mode
+                    usb.WriteI2CByte((byte)address, 0x07, tm.shadow_regs[0]);  // enter test mode
                     // Bit 7 of register 0x07 reading back as zero is taken as failed entry.
                     if ((usb.ReadI2CByte((byte)address, 0x07) & 0x80) == 0)  // check to see if we are in test mode
                     {

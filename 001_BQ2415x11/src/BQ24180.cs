@@ -246,7 +246,59 @@ namespace BQ2415x11 {
                 tag.shadow = new byte[grids[i].RegCount];
                 tag.field_list = new ControlAssociation[grids[i].RegCount, grids[i].BitCount];
                 grids[i].Tag = tag;
+                if (i > 0)
+                {
+                    grids[i].ReadRegister += new LorreVia.Registers.ReadRegisterDelegate(this.Registers_ReadRegister);
+                    grids[i].WriteRegister += new LorreVia.Registers.WriteRegisterDelegate(this.Registers_WriteRegister);
+                    grids[i].BitChanged += new LorreVia.Registers.BitChangedDelegate(this.Registers_BitChanged);
+                    grids[i].BitClicked += new LorreVia.Registers.BitClickedDelegate(this.Registers_BitClicked);
+                }
             }
+
+            this.tm.Closing += new System.ComponentModel.CancelEventHandler(this.tm_Closing);
+            this.st.Closing += new System.ComponentModel.CancelEventHandler(this.st_Closing);
+            this.od.Closing += new System.ComponentModel.CancelEventHandler(this.od_Closing);
+            this.mc.Closing += new System.ComponentModel.CancelEventHandler(this.mc_Closing);
+            this.dt.Closing += new System.ComponentModel.CancelEventHandler(this.dt_Closing);
+            this.tm.ReadAll.Click += new System.EventHandler(this.tmReadAll_Click);
+            this.tm.WriteAll.Click += new System.EventHandler(this.tmWriteAll_Click);
+            this.tm.RevertAll.Click += new System.EventHandler(this.tmRevertAll_Click);
+            this.tm.ClearMemory.Click += new System.EventHandler(this.ClearMemory_Click);
+            this.tm.ClockGo.Click += new System.EventHandler(this.ClockGo_Click);
+            this.tm.HighState.Click += new System.EventHandler(this.HighState_Click);
+            this.tm.LowState.Click += new System.EventHandler(this.LowState_Click);
+            this.tm.EnableAutoUpdates.CheckedChanged += new System.EventHandler(this.tmAutoUpdateEnable_CheckedChanged);
+            this.tm.AutoUpdatRate.ValueChanged += new System.EventHandler(this.tmAutoResetRate_ValueChanged);
+            this.st.ReadAll.Click += new System.EventHandler(this.stReadAll_Click);
+            this.st.WriteAll.Click += new System.EventHandler(this.stWriteAll_Click);
+            this.st.RevertAll.Click += new System.EventHandler(this.stRevertAll_Click);
+            this.st.EEPROMReadAll.Click += new System.EventHandler(this.EEPROMReadAll_Click);
+            this.st.EEPROMWriteAll.Click += new System.EventHandler(this.EEPROMWriteAll_Click);
+            this.st.EEPROMRevertAll.Click += new System.EventHandler(this.EEPROMRevertAll_Click);
+            this.st.EEPROMCopy.Click += new System.EventHandler(this.EEPROMCopy_Click);
+            this.od.ReadAll.Click += new System.EventHandler(this.odReadAll_Click);
+            this.od.WriteAll.Click += new System.EventHandler(this.odWriteAll_Click);
+            this.od.RevertAll.Click += new System.EventHandler(this.odRevertAll_Click);
+            this.mc.ReadAll.Click += new System.EventHandler(this.mcReadAll_Click);
+            this.mc.WriteAll.Click += new System.EventHandler(this.mcWriteAll_Click);
+            this.mc.RevertAll.Click += new System.EventHandler(this.mcRevertAll_Click);
+            this.dt.ReadAll.Click += new System.EventHandler(this.dtReadAll_Click);
+            this.dt.WriteAll.Click += new System.EventHandler(this.dtWriteAll_Click);
+            this.dt.RevertAll.Click += new System.EventHandler(this.dtRevertAll_Click);
+            this.dt.BistReadAll.Click += new System.EventHandler(this.BistReadAll_Click);
+            this.dt.BistWriteAll.Click += new System.EventHandler(this.BistWriteAll_Click);
+            this.dt.BistRevertAll.Click += new System.EventHandler(this.BistRevertAll_Click);
+
+            // DIG_TEST is test register 0 bit 0 and SOFT_TRIM bit 1; each shows in four windows.
+            CheckBox[] dig_test = { tm.DigTest, st.DigTest, mc.DigTestCheckBox, dt.DigTestCheckBox };
+            CheckBox[] soft_trim = { tm.SoftTrim, st.UseSoftTrim, mc.UseSoftTrimCheckBox, dt.UseSoftTrimCheckBox };
+            for (int i = 0; i < dig_test.Length; i++)
+            {
+                BindCheckBox(tm.TestModeRegs, 0, 0, DigTestCheckBox_Click, dig_test[i]);
+                BindCheckBox(tm.TestModeRegs, 0, 1, SoftTrimCheckBox_Click, soft_trim[i]);
+            }
+            BindCheckBox(tm.TestModeRegs, 0, 5, GeneralCheckBox_Click, tm.QuickI2C);
+            BindCheckBox(dt.DigTestRegs, 1, 4, BistDeglitchCheckBox_Click, dt.BistDeglitchCheckBox);
 
             this.UserRegs.ReadRegister += new LorreVia.Registers.ReadRegisterDelegate(this.UserRegs_ReadRegister);
             this.UserRegs.WriteRegister += new LorreVia.Registers.WriteRegisterDelegate(this.UserRegs_WriteRegister);
@@ -258,6 +310,17 @@ namespace BQ2415x11 {
             DCOUTCurrentLimitComboBox.Tag = new ErrorProvider();
             InputCurrentLimitComboBox.Tag = new ErrorProvider();
             TerminationCurrentComboBox.Tag = new ErrorProvider();
+        }
+
+        /// <summary>
+        /// A click on the checkbox runs ctrl_act, a read of the bit shows in the checkbox, and
+        /// hovering it highlights the bit.
+        /// </summary>
+        private void BindCheckBox(LorreVia.Registers.Registers the_regs, int reg, int bit, ControlAction ctrl_act, CheckBox c)
+        {
+            SetControlAction(the_regs, reg, bit, ctrl_act, c);
+            AddBitResponse(the_regs, reg, bit, CheckBox_BitChanged, c, new int[,] { { reg, bit } });
+            SetRegHighlights(the_regs, reg, bit, c);
         }
 
         /// <summary>
