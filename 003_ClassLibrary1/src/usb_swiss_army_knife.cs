@@ -1491,9 +1491,10 @@ namespace ClassLibrary1
 							disp += " " + cmd.data[i + 4].ToString("X2");
 						}
 					}
+					int read_count = cmd.data[3];
 					USB.SPIRead(ref cmd.data);
 					disp += "\nReceived data...";
-					for (int i = 0; i < cmd.data[3]; i++)
+					for (int i = 0; i < read_count; i++)
 					{
 						if ((i % 16) == 0)
 							disp += "\n";
@@ -1549,8 +1550,8 @@ namespace ClassLibrary1
 
 						st = USB.ADS7870Convert(ref cmd.data);
 
-						// The first result is a big-endian pair at data[2] and data[3].
-						disp += "\nConversion Result = " + (cmd.data[2] * 256 + cmd.data[3]).ToString();
+						// The first result is a big-endian pair at data[3] and data[4].
+						disp += "\nConversion Result = " + (cmd.data[3] * 256 + cmd.data[4]).ToString();
 						disp += "\nStatus = " + st.ToString() + "\n";
 					}
 					break;
@@ -1736,8 +1737,8 @@ namespace ClassLibrary1
 			this.ExecuteUSBCommand(ref cmd);
 
 			byte[] res = new byte[read_cnt];
-			for (int i = 2; i < read_cnt; i++)
-				res[i] = cmd.data[i];
+			for (int i = 0; i < read_cnt; i++)
+				res[i] = cmd.data[i + 2];
 
 			return res;
 		}
