@@ -35,7 +35,7 @@ public class MainWindowTests
         Assert.True(Ui.Find<RadioButton>(w, "radioButtonHigh").Checked);
         Assert.True(Ui.Find<CheckBox>(w, "EnableTSFunctioncheckBox").Checked);
         Assert.Equal("68.0 mOhm", Ui.Find<ComboBox>(w, "RSenseComboBox").Text);
-        Ui.Close(w);
+        Ui.CloseAll();
     }
 
     [Fact]
@@ -47,7 +47,7 @@ public class MainWindowTests
         Assert.Equal(0x0A, Ui.Find<Registers>(w, "UserRegs").GetRegisterValue(4));
         Assert.Equal(1, Ui.Find<ComboBox>(w, "ChargeCurrentComboBox").SelectedIndex);
         Assert.Equal(2, Ui.Find<ComboBox>(w, "TerminationCurrentComboBox").SelectedIndex);
-        Ui.Close(w);
+        Ui.CloseAll();
     }
 
     [Fact]
@@ -57,15 +57,15 @@ public class MainWindowTests
         Registers regs = Ui.Find<Registers>(w, "UserRegs");
         Ui.Click(regs, 3, 0);
         Assert.Equal(Registers.BitColor.NoSync, regs.GetBitColor(3, 0));
-        Assert.Equal(0, Ui.Chip_(w, 3));
+        Assert.Equal(0, Ui.ChipReg(w, 3));
         Ui.Click(regs, 3, -1);
-        Assert.Equal(1, Ui.Chip_(w, 3));
+        Assert.Equal(1, Ui.ChipReg(w, 3));
         Assert.NotEqual(Registers.BitColor.NoSync, regs.GetBitColor(3, 0));
         // The Write button sends the register again even when the shown value is unchanged.
         Ui.Usb(w).WriteI2CByte(Ui.Chip, 3, 0);
         Ui.Click(regs, 3, -1);
-        Assert.Equal(1, Ui.Chip_(w, 3));
-        Ui.Close(w);
+        Assert.Equal(1, Ui.ChipReg(w, 3));
+        Ui.CloseAll();
     }
 
     [Fact]
@@ -77,26 +77,26 @@ public class MainWindowTests
         // Write On Change off: the field changes on screen and reaches the chip on Write All.
         Ui.Find<ComboBox>(w, "InputCurrentLimitComboBox").SelectedIndex = 2;
         Assert.Equal(0x80, regs.GetRegisterValue(1));
-        Assert.Equal(0, Ui.Chip_(w, 1));
+        Assert.Equal(0, Ui.ChipReg(w, 1));
         Assert.Equal(Registers.BitColor.NoSyncHighLight, regs.GetBitColor(1, 7));
         Assert.Equal(Registers.BitColor.HighLight, regs.GetBitColor(1, 6));
         Ui.Find<ComboBox>(w, "TerminationCurrentComboBox").SelectedIndex = 3;
         Assert.Equal(0x2B, regs.GetRegisterValue(4));
         Ui.Item(w, "FormToolBar", "toolStripButton1").PerformClick();
-        Assert.Equal(0x80, Ui.Chip_(w, 1));
-        Assert.Equal(0x2B, Ui.Chip_(w, 4));
+        Assert.Equal(0x80, Ui.ChipReg(w, 1));
+        Assert.Equal(0x2B, Ui.ChipReg(w, 4));
 
         // Write On Change on: a checkbox reaches the chip at once.
         Ui.Item(w, "FormToolBar", "ImmediateUpdatesButton").PerformClick();
         Ui.Find<CheckBox>(w, "HighImpedanceMode").Checked = true;
-        Assert.Equal(0x82, Ui.Chip_(w, 1));
+        Assert.Equal(0x82, Ui.ChipReg(w, 1));
 
         // The R-sense list recomputes the current lists.
         Assert.Equal("550 mA", Ui.Find<ComboBox>(w, "ChargeCurrentComboBox").Items[0]);
         Ui.Find<ComboBox>(w, "RSenseComboBox").SelectedIndex = 1;
         Assert.Equal("374 mA", Ui.Find<ComboBox>(w, "ChargeCurrentComboBox").Items[0]);
         Assert.Equal("374 mA", Ui.Find<ComboBox>(w, "comboBoxMaximumChargeCurrent").Items[0]);
-        Ui.Close(w);
+        Ui.CloseAll();
     }
 
     [Fact]
@@ -111,7 +111,7 @@ public class MainWindowTests
         Wait(() => regs.GetRegisterValue(0) == 0x10, 3000);
         Assert.Equal(0x10, regs.GetRegisterValue(0));
         Ui.Item(w, "FormToolBar", "AutoReadButton").PerformClick();
-        Ui.Close(w);
+        Ui.CloseAll();
     }
 
     [Fact]
@@ -119,12 +119,12 @@ public class MainWindowTests
     {
         BQ24180 w = Ui.Start(null);
         Ui.Find<CheckBox>(w, "AutoResetEnable").Checked = true;
-        Assert.Equal(0x80, Ui.Chip_(w, 0));
+        Assert.Equal(0x80, Ui.ChipReg(w, 0));
         Ui.Usb(w).WriteI2CByte(Ui.Chip, 0, 0);
-        Wait(() => Ui.Chip_(w, 0) == 0x80, 3000);
-        Assert.Equal(0x80, Ui.Chip_(w, 0));
+        Wait(() => Ui.ChipReg(w, 0) == 0x80, 3000);
+        Assert.Equal(0x80, Ui.ChipReg(w, 0));
         Ui.Find<CheckBox>(w, "AutoResetEnable").Checked = false;
-        Ui.Close(w);
+        Ui.CloseAll();
     }
 
     [Fact]
@@ -150,7 +150,7 @@ public class MainWindowTests
         Assert.Equal(highlight.ToArgb(), regs.HighLight.ToArgb());
         Assert.Equal(2, rsense.Items.Count);
         Assert.Equal(1, rsense.SelectedIndex);
-        Ui.Close(w);
+        Ui.CloseAll();
     }
 
     [Fact]
@@ -169,6 +169,6 @@ public class MainWindowTests
         Assert.True(usb.Visible);
         tools.DropDownItems["showI2CCommandMonitorToolStripMenuItem"].PerformClick();
         Assert.False(usb.Visible);
-        Ui.Close(w);
+        Ui.CloseAll();
     }
 }

@@ -27,7 +27,7 @@ public class TestModeTests
         tools.ShowDropDown();
         Assert.False(Tools(plain, "enableTestModeToolStripMenuItem").Visible);
         tools.HideDropDown();
-        Ui.Close(plain);
+        Ui.CloseAll();
 
         BQ24180 w = Ui.Start(usb => { usb.WriteI2CByte(Ui.Chip, 0x08, 0x55); usb.WriteI2CByte(Ui.Chip, 0x09, 0x11); usb.WriteI2CByte(Ui.Chip, 0x10, 0x22); usb.WriteI2CByte(Ui.Chip, 0x29, 0x44); }, "/testmode");
         tools = (ToolStripMenuItem)Ui.Item(w, "FormMenuBar", "toolsToolStripMenuItem");
@@ -37,7 +37,7 @@ public class TestModeTests
         tools.HideDropDown();
         Tools(w, "enableTestModeToolStripMenuItem").PerformClick();
 
-        Assert.Equal(0x80, Ui.Chip_(w, 0x07) & 0x80);
+        Assert.Equal(0x80, Ui.ChipReg(w, 0x07) & 0x80);
         TestMode tm = Ui.Field<TestMode>(w, "tm");
         SoftTrim st = Ui.Field<SoftTrim>(w, "st");
         MuxControl mc = Ui.Field<MuxControl>(w, "mc");
@@ -50,7 +50,7 @@ public class TestModeTests
         Assert.Equal(0x22, mc.MuxControlRegs.GetRegisterValue(0));
         Assert.Equal(0x22, dt.BistRegs.GetRegisterValue(0));
         Assert.Equal(0x44, st.EEPROMRegs.GetRegisterValue(0));
-        Ui.Close(w);
+        Ui.CloseAll();
     }
 
     [Fact]
@@ -82,9 +82,9 @@ public class TestModeTests
             Assert.Equal(0x24, regs.GetRegisterValue(1));
             regs.SetRegisterValue(1, 0x42);
             ((Button)bank[2]).PerformClick();
-            Assert.Equal(0x42, Ui.Chip_(w, reg));
+            Assert.Equal(0x42, Ui.ChipReg(w, reg));
         }
-        Ui.Close(w);
+        Ui.CloseAll();
     }
 
     [Fact]
@@ -105,7 +105,7 @@ public class TestModeTests
         Assert.False(tm.DigTest.Checked || st.DigTest.Checked || mc.DigTestCheckBox.Checked || dt.DigTestCheckBox.Checked);
         Assert.Equal(Registers.BitStates.Inactive, tm.TestModeRegs.GetBitState(0, 0));
         Assert.Equal(Registers.BitStates.Active, tm.TestModeRegs.GetBitState(0, 1));
-        Ui.Close(w);
+        Ui.CloseAll();
     }
 
     [Fact]
@@ -118,13 +118,13 @@ public class TestModeTests
         Ui.Answer("Yes");
         st.EEPROMCopy.PerformClick();
         Assert.False(tm.DigTest.Checked);
-        Assert.Equal(0, Ui.Chip_(w, 0x07) & 0x01);
+        Assert.Equal(0, Ui.ChipReg(w, 0x07) & 0x01);
         for (byte i = 0; i < 7; i++)
         {
             Assert.Equal(0x30 + i, st.SoftTrimRegs.GetRegisterValue(i));
-            Assert.Equal(0x30 + i, Ui.Chip_(w, (byte)(0x09 + i)));
+            Assert.Equal(0x30 + i, Ui.ChipReg(w, (byte)(0x09 + i)));
         }
-        Ui.Close(w);
+        Ui.CloseAll();
     }
 
     [Fact]
@@ -132,9 +132,9 @@ public class TestModeTests
     {
         BQ24180 w = EnterTestMode(null);
         Ui.Field<TestMode>(w, "tm").ClearMemory.PerformClick();
-        Assert.Equal(0x80, Ui.Chip_(w, 0x08));
-        Assert.Equal(0, Ui.Chip_(w, 0x01));
-        Ui.Close(w);
+        Assert.Equal(0x80, Ui.ChipReg(w, 0x08));
+        Assert.Equal(0, Ui.ChipReg(w, 0x01));
+        Ui.CloseAll();
     }
 
     [Fact]
@@ -150,7 +150,7 @@ public class TestModeTests
         Assert.Equal(0x5A, tm.TestModeRegs.GetRegisterValue(1));
         Assert.Equal(0x80, tm.TestModeRegs.GetRegisterValue(0) & 0x80);
         Assert.Equal(0, Ui.Find<Registers>(w, "UserRegs").GetRegisterValue(1));
-        Ui.Close(w);
+        Ui.CloseAll();
     }
 
     static string RunScript(BQ24180 w, string script)
@@ -169,9 +169,9 @@ public class TestModeTests
         File.Delete(log);
         BQ24180 w = Ui.Start(null, "/testmode");
         RunScript(w, "// set up\nLOG_FILE " + log + "\nTEST_MODE Enable\nWRITE 0x02, 0x8C\nWRITE 0x0A, 0x33\nREAD 0x0A\nWAIT 20\nSET_STATE High\nSTROBE 3\nTEST_MODE Disable\n");
-        Assert.Equal(0x8C, Ui.Chip_(w, 0x02));
-        Assert.Equal(0x33, Ui.Chip_(w, 0x0A));
-        Assert.Equal(0, Ui.Chip_(w, 0x07) & 0x80);
+        Assert.Equal(0x8C, Ui.ChipReg(w, 0x02));
+        Assert.Equal(0x33, Ui.ChipReg(w, 0x0A));
+        Assert.Equal(0, Ui.ChipReg(w, 0x07) & 0x80);
         Assert.Equal(0x80, Ui.Usb(w).ReadGPIO(0x80));
         string monitor = Ui.Usb(w).Controls.Find("cmd_mon", true)[0].Text;
         Assert.Contains("Total GPIO Writes = 7", monitor);
@@ -179,7 +179,7 @@ public class TestModeTests
         Assert.Equal("1 : LOG_FILE " + log, lines[0]);
         Assert.Contains("5 : READ 0x0A : value = 51", lines);
         Assert.Contains("9 : TEST_MODE Disable", lines);
-        Ui.Close(w);
+        Ui.CloseAll();
     }
 
     [Fact]
@@ -188,9 +188,9 @@ public class TestModeTests
         BQ24180 w = Ui.Start(null, "/testmode");
         Ui.Answer("OK");
         RunScript(w, "WRITE 0x01, 0x11\nWRITE 0x05, 0x01\nWRITE 0x02, 0x22\n");
-        Assert.Equal(0x11, Ui.Chip_(w, 0x01));
-        Assert.Equal(0, Ui.Chip_(w, 0x05));
-        Assert.Equal(0, Ui.Chip_(w, 0x02));
-        Ui.Close(w);
+        Assert.Equal(0x11, Ui.ChipReg(w, 0x01));
+        Assert.Equal(0, Ui.ChipReg(w, 0x05));
+        Assert.Equal(0, Ui.ChipReg(w, 0x02));
+        Ui.CloseAll();
     }
 }

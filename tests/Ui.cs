@@ -46,12 +46,12 @@ static class Ui
         return Field<usb_swiss_army_knife>(window, "usb");
     }
 
-    public static byte Chip_(BQ24180 window, byte reg)
+    public static byte ChipReg(BQ24180 window, byte reg)
     {
         return Usb(window).ReadI2CByte(Chip, reg);
     }
 
-    public static void Close(Form window)
+    public static void CloseAll()
     {
         foreach (Form f in new System.Collections.ArrayList(Application.OpenForms))
             f.Dispose();
