@@ -91,10 +91,25 @@ public class MainWindowTests
         Ui.Find<CheckBox>(w, "HighImpedanceMode").Checked = true;
         Assert.Equal(0x82, Ui.ChipReg(w, 1));
 
+        // A pick lands on its own code even where the bit-by-bit update passes the list's end.
+        ComboBox current = Ui.Find<ComboBox>(w, "ChargeCurrentComboBox");
+        foreach (int from in new int[] { 10, 8 })
+        {
+            current.SelectedIndex = from;
+            current.SelectedIndex = 3;
+            Assert.Equal(0x1B, regs.GetRegisterValue(4));
+            Assert.Equal(0x1B, Ui.ChipReg(w, 4));
+        }
+        ComboBox voltage = Ui.Find<ComboBox>(w, "BattRegulationVoltageComboBox");
+        voltage.SelectedIndex = 40;
+        voltage.SelectedIndex = 16;
+        Assert.Equal(16 << 2, regs.GetRegisterValue(2));
+        Assert.Equal(16, voltage.SelectedIndex);
+
         // The R-sense list recomputes the current lists.
-        Assert.Equal("550 mA", Ui.Find<ComboBox>(w, "ChargeCurrentComboBox").Items[0]);
+        Assert.Equal("550 mA", current.Items[0]);
         Ui.Find<ComboBox>(w, "RSenseComboBox").SelectedIndex = 1;
-        Assert.Equal("374 mA", Ui.Find<ComboBox>(w, "ChargeCurrentComboBox").Items[0]);
+        Assert.Equal("374 mA", current.Items[0]);
         Assert.Equal("374 mA", Ui.Find<ComboBox>(w, "comboBoxMaximumChargeCurrent").Items[0]);
         Ui.CloseAll();
     }

@@ -262,9 +262,10 @@ namespace BQ2415x11
                 if (((UserRegs.GetRegisterValue(2) >> 2) & 63) > 46 && UpdateFromReg)
                     return;
                 long regValue = UserRegs.GetRegisterValue(2);
-                // The register is written only when the field differs from the selection, so
-                // re-selecting the current value causes no shadow update.
-                if (((regValue >> 2) & 63) != BattRegulationVoltageComboBox.SelectedIndex)
+                // The register is written only when the field, as the list shows it (clamped to
+                // 47), differs from the selection, so re-selecting the current value, or a
+                // refresh in the middle of a bit-by-bit update, causes no shadow update.
+                if (Math.Min((regValue >> 2) & 63, 47) != BattRegulationVoltageComboBox.SelectedIndex)
                 {
                     // 0xFC clears bits 2-7 before the new index is ORed in, so earlier field bits
                     // cannot survive the OR.

@@ -319,8 +319,9 @@ namespace BQ2415x11
             int val = ChargeCurrentComboBox.SelectedIndex;
             long reg_val = (UserRegs.GetRegisterValue(4));
             // The charge current is bits 3..6 of register 4, a 4-bit field. For example, a
-            // register value of 0x2D gives (0x2D >> 3) & 0xF = 5.
-            if (((reg_val >> 3) & 0x0F) != val)
+            // register value of 0x2D gives (0x2D >> 3) & 0xF = 5. Codes past 10 show as entry
+            // 10, so a refresh in the middle of a bit-by-bit update is not written back.
+            if (Math.Min((reg_val >> 3) & 0x0F, 10) != val)
             {
                 setRegWithNewValue(4, val, 3, 0x07);
                 UpdateShadow(4);
