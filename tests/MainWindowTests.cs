@@ -60,7 +60,7 @@ public class MainWindowTests
         Assert.Equal(0, Ui.ChipReg(w, 3));
         Ui.Click(regs, 3, -1);
         Assert.Equal(1, Ui.ChipReg(w, 3));
-        Assert.NotEqual(Registers.BitColor.NoSync, regs.GetBitColor(3, 0));
+        Assert.Equal(Registers.BitColor.HighLight, regs.GetBitColor(3, 0));
         // The Write button sends the register again even when the shown value is unchanged.
         Ui.Usb(w).WriteI2CByte(Ui.Chip, 3, 0);
         Ui.Click(regs, 3, -1);
@@ -80,10 +80,16 @@ public class MainWindowTests
         Assert.Equal(0, Ui.ChipReg(w, 1));
         Assert.Equal(Registers.BitColor.NoSyncHighLight, regs.GetBitColor(1, 7));
         Assert.Equal(Registers.BitColor.HighLight, regs.GetBitColor(1, 6));
-        Ui.Find<ComboBox>(w, "TerminationCurrentComboBox").SelectedIndex = 3;
+        // A bit changed and changed back before any write shows as in sync.
+        ComboBox termination = Ui.Find<ComboBox>(w, "TerminationCurrentComboBox");
+        termination.SelectedIndex = 1;
+        termination.SelectedIndex = 2;
+        Assert.Equal(Registers.BitColor.HighLight, regs.GetBitColor(4, 0));
+        termination.SelectedIndex = 3;
         Assert.Equal(0x2B, regs.GetRegisterValue(4));
         Ui.Item(w, "FormToolBar", "toolStripButton1").PerformClick();
         Assert.Equal(0x80, Ui.ChipReg(w, 1));
+        Assert.Equal(Registers.BitColor.HighLight, regs.GetBitColor(1, 7));
         Assert.Equal(0x2B, Ui.ChipReg(w, 4));
 
         // Write On Change on: a checkbox reaches the chip at once.

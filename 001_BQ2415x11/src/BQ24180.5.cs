@@ -251,7 +251,7 @@ namespace BQ2415x11
                 }
                 for (int i = 0; i < the_regs.BitCount; i++)
                 {
-                    the_regs.ModifyBitColor(reg_num, i, Registers.BitColor.HighLight);
+                    the_regs.SetBitColor(reg_num, i, Registers.BitColor.HighLight);
                 }
             }
             else
@@ -271,7 +271,7 @@ namespace BQ2415x11
                     }
                     else
                     {
-                        the_regs.ModifyBitColor(reg_num, i, Registers.BitColor.HighLight);
+                        the_regs.SetBitColor(reg_num, i, Registers.BitColor.HighLight);
                     }
                 }
             }
@@ -295,7 +295,7 @@ namespace BQ2415x11
             usb.WriteI2CByte((byte)address, (byte)(reg_num + myTag.offset), (byte)the_regs.GetRegisterValue(reg_num));
             for (int i = 0; i < the_regs.BitCount; i++)
             {
-                the_regs.ModifyBitColor(reg_num, i, Registers.BitColor.HighLight);
+                the_regs.SetBitColor(reg_num, i, Registers.BitColor.HighLight);
             }
         }
 
