@@ -11,7 +11,7 @@ namespace BQ2415x11
     {
         // Current table
         public short[] i_table = new short[] {  new short(),   450,  550,  600,  690,  780,  900,  950, 1000,
-                                                      1100, 2000, 3000, 3400, 4075, 5800, 6150, 7500};
+                                                      1100, 2000, 3000, 3400, 4000, 5800, 6150, 7500};
         public AmpsValues list = new AmpsValues();
     }
 

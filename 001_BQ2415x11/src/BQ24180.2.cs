@@ -75,7 +75,7 @@ namespace BQ2415x11
         /// <summary>
         /// Runs a script one line at a time. Each command handler returns false after reporting an
         /// error, and that stops the script. An unknown token is reported but the script goes on.
-        /// Any open log file is closed only when the script runs to the end.
+        /// Any open log file is closed when the script ends or stops.
         /// </summary>
         private void ExecuteScript(string scrpt)
         {
@@ -107,57 +107,56 @@ namespace BQ2415x11
                 if (lines[line_num].ToUpper().StartsWith("SET_STATE"))
                 {
                     if (!Script_State(lines, line_num))
-                        return;
+                        break;
                 }
                 #endregion
                 #region STROBE
                 else if (lines[line_num].ToUpper().StartsWith("STROBE"))
                 {
                     if (!Script_Strobe(lines, line_num))
-                        return;
+                        break;
                 }
                 #endregion
                 #region LOG_FILE
                 else if (lines[line_num].ToUpper().StartsWith("LOG_FILE"))
                 {
                     if (!Script_LogFile(lines, line_num))
-                        return;
+                        break;
                 }
                 #endregion
                 #region READ
                 else if (lines[line_num].ToUpper().StartsWith("READ"))
                 {
                     if (!Script_Read(lines, line_num))
-                        return;
+                        break;
                 }
                 #endregion
                 #region WRITE
                 else if (lines[line_num].ToUpper().StartsWith("WRITE"))
                 {
                     if (!Script_Write(lines, line_num))
-                        return;
+                        break;
                 }
                 #endregion
                 #region WAIT
                 else if (lines[line_num].ToUpper().StartsWith("WAIT"))
                 {
                     if (!Script_Wait(lines, line_num))
-                        return;
+                        break;
                 }
                 #endregion
                 #region TEST_MODE
                 else if (lines[line_num].ToUpper().StartsWith("TEST_MODE") && enable_test_mode_option)
                 {
                     if (!Script_TestMode(lines, line_num))
-                        return;
+                        break;
                 }
                 #endregion
                 else if (lines[line_num] != "")
                     ParseError(lines, line_num, "Unknown Token");
             }
 
-            // The log file is closed here only when the script reaches its end. An early return
-            // leaves it open in logfile.
+            // The log file is closed here, also when a failed command stops the script.
             if (logfile != null)
                 logfile.Close();
             logfile = null;

@@ -151,17 +151,18 @@ namespace BQ2415x11
 
         private void DeviceAddress_KeyPress(object sender, KeyPressEventArgs e)
         {
-            // Input stops once the text is longer than two characters. Because the check runs
-            // before the key is added, a third character is still accepted.
-            if (DeviceAddress.Text.Length > 2)
+            // Input stops once the text, less any selection the key replaces, holds two
+            // characters; Backspace still gets through.
+            if (DeviceAddress.Text.Length - DeviceAddress.SelectionLength >= 2 && e.KeyChar != '\b')
             {
                 e.Handled = true;
                 return;
             }
-            // Only hex digits get through, and lowercase a-f is turned into uppercase. Every other
-            // key is dropped, including Backspace.
+            // Only hex digits and Backspace get through, and lowercase a-f is turned into
+            // uppercase. Every other key is dropped.
             switch (e.KeyChar)
             {
+                case '\b':
                 case '0':
                 case '1':
                 case '2':

@@ -36,6 +36,7 @@ namespace BQ2415x11
                 // before any write.
                 fs = saveDialog.OpenFile();
                 if (fs != null)
+				using (fs)
 				{
 					int x, y;
 					// The file has no header, version or field names, so its layout is given only
@@ -569,7 +570,7 @@ namespace BQ2415x11
 							fs.WriteByte((byte)str[y]);
 						}
 					}
-					// The stream is closed only when every write above succeeds.
+					// The using block closes the stream also when a write above throws.
 					fs.Close();
 				}
 			}

@@ -39,6 +39,7 @@ namespace BQ2415x11
 				// OpenFile opens the chosen file read-only. The null test only guards the block;
 				// all reads below run on this one stream in sequence.
 				if((Sstream = OpenFileDialog.OpenFile())!=null)
+				using(Sstream)
 				{
 					// Each colour is three bytes in red, green, blue order. C# evaluates arguments
 					// left to right, so the three ReadByte calls consume bytes in that order.
@@ -353,18 +354,15 @@ namespace BQ2415x11
 						RSenseComboBox.Items.Add(NewItem);
 					}
 
-					// 255 in the index byte means no selection and maps to -1. A -1 from end of
-					// stream also reads as 255 only if cast, which it is not here, so it falls to
-					// the else branch as -1 as well. Any other value must be less than the number
-					// of items just added, or the ComboBox rejects the assignment with
-					// ArgumentOutOfRangeException.
-					if(SelectedIndex == 255)
+					// 255 in the index byte means no selection and maps to -1, and so does any
+					// index past the items just added. A -1 from end of stream also reads as 255
+					// only if cast, which it is not here, so it falls to the else branch as -1.
+					if(SelectedIndex == 255 || SelectedIndex >= RSenseComboBox.Items.Count)
 						RSenseComboBox.SelectedIndex = -1;
 					else
 						RSenseComboBox.SelectedIndex = SelectedIndex;
 
-					// The stream is closed only when every step above completes without an
-					// exception.
+					// The using block closes the stream also when a step above throws.
 					Sstream.Close();
 				}
 			}

@@ -311,8 +311,8 @@ namespace BQ2415x11
         "Mem[31:24] (13)",
         "Mem[39:32] (14)",
         "Mem[47:40] (15)",
-        "Mem[45:48] (16)",
-        "Mem[55:46] (17)"};
+        "Mem[55:48] (16)",
+        "Mem[63:56] (17)"};
 			this.BistRegs.Size = new System.Drawing.Size(307, 171);
 			this.BistRegs.TabIndex = 14;
 			this.BistRegs.VerticalPadding = 6;
