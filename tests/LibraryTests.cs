@@ -20,6 +20,11 @@ public class LibraryTests
         Assert.Equal(0.068, value, 9);
         Assert.Equal(NumericParser.ParseResult.MoreExists, NumericParser.ParseEngineeringNumber(out value, "12 mOhm x", units, out unit));
         Assert.Equal(NumericParser.ParseResult.MissingUnits, NumericParser.ParseEngineeringNumber(out value, "12 mV", units, out unit));
+        // A long run of fraction digits, integer digits past Digits, and a minus sign.
+        Assert.Equal(NumericParser.ParseResult.OK, NumericParser.ParseEngineeringNumber(out value, "333.333333333333 mOhm", units, out unit));
+        Assert.Equal(0.333333333333, value, 12);
+        Assert.Equal("470 ", NumericParser.FormatEngineeringNumber(470, 2));
+        Assert.Equal("-47.0 mA", NumericParser.FormatEngineeringNumber(-0.047, 3, "A"));
     }
 
     [Fact]
@@ -49,6 +54,18 @@ public class LibraryTests
         Assert.Equal(Registers.BitColor.NoSync, regs.GetBitColor(0, 0));
         regs.ModifyBitColor(0, 0, Registers.BitColor.Synced);
         Assert.Equal(Registers.BitColor.Default, regs.GetBitColor(0, 0));
+
+        // Read buttons turned off stay off when the grid is rebuilt.
+        regs.EnableReadButtons = false;
+        regs.RegCount = 3;
+        int read_buttons = 0;
+        foreach (Control c in regs.Controls)
+            if (c.Text == "R")
+            {
+                read_buttons++;
+                Assert.False(c.Enabled);
+            }
+        Assert.Equal(3, read_buttons);
     }
 
     [Fact]

@@ -488,11 +488,11 @@ namespace LorreVia
             {
                 // The format gets one leading zero for each digit before the point, one to three.
                 string frm = "0" ;
-                if(tmp >= 10)
+                if(Math.Abs(tmp) >= 10)
                 {
                     frm += "0" ;
                 }
-                if(tmp >= 100)
+                if(Math.Abs(tmp) >= 100)
                 {
                     frm += "0" ;
                 }
@@ -509,17 +509,22 @@ namespace LorreVia
                 {
                     frm += "0" ;
                 }
+                // A minus sign takes one more character, and a text with no decimal point keeps
+                // all its integer digits, e.g. 470 with digs 2 stays "470".
+                if(tmp < 0)
+                    digs++ ;
+                string txt = tmp.ToString(frm) ;
+                if(txt.IndexOf('.') < 0)
+                    digs = txt.Length ;
                 if(etmp == 8)
                 {
-                    // The Substring cuts the text to exactly digs characters. When the rounded
-                    // mantissa has more integer digits than digs, the extra digits are dropped
-                    // instead of rounded.
-                    return tmp.ToString(frm).Substring(0,digs) + 
+                    // The Substring cuts the text to exactly digs characters.
+                    return txt.Substring(0,digs) + 
                         " " + unit ;
                 }
                 else
                 {
-                    return tmp.ToString(frm).Substring(0,digs) + 
+                    return txt.Substring(0,digs) + 
                         " " + engd.Substring(etmp,1) + unit ;
                 }
             }
@@ -725,9 +730,12 @@ namespace LorreVia
                 if(res != ParseResult.OK)
                     return res ;
             
-                // The fraction digits are scaled by the number of characters read, e.g. ".25"
-                // gives 25 * 10^-2. Leading zeros count, so ".05" gives 0.05.
-                result += j * System.Math.Pow(10, (l-ll)) ;
+                // The fraction digits are summed as a double from the last one back, so a long
+                // run of them cannot overflow, e.g. ".25" gives 0.25 and ".05" gives 0.05.
+                double fraction = 0 ;
+                for(int d = ll - 1; d >= l && char.IsDigit(s[d]); d--)
+                    fraction = (fraction + (s[d] - '0')) / 10 ;
+                result += fraction ;
                 l = ll ;
             }
             // The sign is applied after the fraction is added, so "-1.5" gives -1.5 and not -0.5.

@@ -184,6 +184,7 @@ namespace LorreVia.Registers
             set
             {
                 bit_bold = value; 
+                build_control();
             }
         }
 
@@ -196,6 +197,7 @@ namespace LorreVia.Registers
             set
             {
                 border_3D = value;
+                build_control();
             }
         }
 
@@ -394,12 +396,12 @@ namespace LorreVia.Registers
         }
 
         /// <summary>
-        /// Unlike the base overload, this one does not call base.ResumeLayout. It only rebuilds the
-        /// grid when performLayout is true.
+        /// Balances base.SuspendLayout, and rebuilds the grid only when performLayout is true.
         /// </summary>
         public new void ResumeLayout(bool performLayout)
         {
             suspend_layout = false;
+            base.ResumeLayout(false);
             if (performLayout)
             {
                 PerformLayout();
@@ -486,16 +488,15 @@ namespace LorreVia.Registers
                 }
                 else
                 {
-                    // Assumes ctrl occurs exactly once in the list. The new arrays are one
-                    // shorter, so with ctrl absent the copy overruns, and with ctrl attached twice
-                    // the last slot stays null.
+                    // Drops one copy of ctrl. The new arrays are one shorter, so with ctrl absent
+                    // the copy overruns.
                     Control[] new_list = new Control[the_tag.ctrl.Length - 1];
                     color_pair[] new_colors = new color_pair[the_tag.ctrl.Length - 1];
                      
                     int np = 0;
                     for (int op = 0; op < the_tag.ctrl.Length; op++)
                     {
-                        if (the_tag.ctrl[op] != ctrl)
+                        if (the_tag.ctrl[op] != ctrl || np < op)
                         {
                             new_list[np] = the_tag.ctrl[op];
                             new_colors[np++] = the_tag.colors[op];
@@ -1461,7 +1462,7 @@ namespace LorreVia.Registers
                 {
                     if (lbl != null)
                     {
-                        Controls.Remove(lbl);
+                        lbl.Dispose();
                     }
                 }
             }
@@ -1474,7 +1475,7 @@ namespace LorreVia.Registers
                         btn.MouseClick -= this.MouseClickWrite;
                         btn.MouseEnter -= this.MouseEnterReadWrite;
                         btn.MouseLeave -= this.MouseLeaveReadWrite;
-                        Controls.Remove(btn);
+                        btn.Dispose();
                     }
                 }
             }
@@ -1487,7 +1488,7 @@ namespace LorreVia.Registers
                         btn.MouseClick -= this.MouseClickRead;
                         btn.MouseEnter -= this.MouseEnterReadWrite;
                         btn.MouseLeave -= this.MouseLeaveReadWrite;
-                        Controls.Remove(btn);
+                        btn.Dispose();
                     }
                 }
             }
@@ -1501,7 +1502,11 @@ namespace LorreVia.Registers
                         lbl.MouseLeave -= this.MouseLeaveBit;
                         lbl.MouseClick -= this.MouseClickBit;
                         lbl.BackColorChanged -= new EventHandler(Registers_BackColorChanged);
-                        Controls.Remove(lbl);
+                        if (lbl.Font != Font)
+                        {
+                            lbl.Font.Dispose();
+                        }
+                        lbl.Dispose();
                     }
                 }
             }
@@ -1513,7 +1518,7 @@ namespace LorreVia.Registers
                 {
                     if (lbl != null)
                     {
-                        Controls.Remove(lbl);
+                        lbl.Dispose();
                     }
                 }
             }
@@ -1523,7 +1528,7 @@ namespace LorreVia.Registers
                 {
                     if (lbl != null)
                     {
-                        Controls.Remove(lbl);
+                        lbl.Dispose();
                     }
                 }
             }
@@ -1569,6 +1574,7 @@ namespace LorreVia.Registers
                 read_reg[rp].MouseClick += this.MouseClickRead;
                 read_reg[rp].MouseEnter += this.MouseEnterReadWrite;
                 read_reg[rp].MouseLeave += this.MouseLeaveReadWrite;
+                read_reg[rp].Enabled = enable_read_buttons;
                 Controls.Add(read_reg[rp]);
 
                 if (DisplayRegValues)
