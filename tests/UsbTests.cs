@@ -38,6 +38,7 @@ public class UsbTests
         Assert.Equal(0xC3, Ui.Find<NumericUpDown>(usb, "DevData").Value);
         Ui.Find<Button>(usb, "ClearButton").PerformClick();
         Assert.Equal("", Log(usb));
+        Ui.Find<Button>(usb, "CopyButton").PerformClick();
         usb.Dispose();
     }
 
@@ -64,6 +65,12 @@ public class UsbTests
         Assert.Equal(new byte[] { 1, 2, 3 }, usb.GenericReadI2C(0x6B, new byte[] { 0x03 }, 3));
         usb.WriteI2C(0x6B, 0x10, new byte[] { 9, 8 });
         Assert.Equal(new byte[] { 9, 8 }, usb.ReadI2C(0x6B, 0x10, 2, new byte[] { 0x10 }));
+        // A read past the 64-byte buffer leaves the tail of the result zero.
+        byte[] expected = new byte[63];
+        expected[0] = 9;
+        expected[1] = 8;
+        Assert.Equal(expected, usb.ReadI2C(0x6B, 0x10, 63, new byte[] { 0x10 }));
+        Assert.Equal(expected, usb.GenericReadI2C(0x6B, new byte[] { 0x10 }, 63));
         usb.Dispose();
     }
 

@@ -480,7 +480,8 @@ namespace ClassLibrary1
 		void CopyButton_Click(object sender, EventArgs e)
 		{
 			this.cmd_mon.SelectAll();
-			Clipboard.SetText(this.cmd_mon.Text);
+			if (this.cmd_mon.Text.Length > 0)
+				Clipboard.SetText(this.cmd_mon.Text);
 			this.cmd_mon.Select(cmd_mon.Text.Length, 0);
 		}
 
@@ -1261,6 +1262,8 @@ namespace ClassLibrary1
 								this.GPIO_States[i - 2].Checked = false;
 							else
 								this.GPIO_States[i - 2].Checked = true;
+							((ToolTip)this.GPIO_States[i - 2].Tag).SetToolTip(this.GPIO_States[i - 2],
+								(!this.GPIO_States[i - 2].Checked ? "Click to Set GPIO " + i + " High" : "Click to Set GPIO " + i + " Low"));
 						}
 					}
 					TotalGPIOWrites++;
@@ -1326,8 +1329,8 @@ namespace ClassLibrary1
 					disp += "\n";
 					break;
 				// parm1 is the device address, parm2 the number of bytes to write from data, and
-				// parm3 the read count. The dump reads from data[2] onward, so data must hold
-				// parm3 + 2 bytes.
+				// parm3 the read count. The dump reads from data[2] onward and stops at the end of
+				// data.
 				case USBCommands.GenericRead:
 					if (USBConnected)
 						st = USB.genericI2cRead((byte)cmd.parm1, cmd.parm2, cmd.parm3, ref cmd.data);
@@ -1336,7 +1339,7 @@ namespace ClassLibrary1
 					disp += "Read Block: DevAddr = " + cmd.parm1.ToString("X2") + ", Length = " + cmd.parm2.ToString("X2")
 						+ ", Status = " + st.ToString() + " -- Total Block Reads = " + TotalBlockReads.ToString() + "\n";
 					disp += "\nRead Data:";
-					for (int i = 0; i < cmd.parm3; i++)
+					for (int i = 0; i < Math.Min(cmd.parm3, cmd.data.Length - 2); i++)
 					{
 						if ((i % 10) == 0)
 							disp += "\n";
@@ -1366,9 +1369,9 @@ namespace ClassLibrary1
 							idx += (byte)(w_count + 2);
 						}
 
-						// Write count must fit in the buffer after the two header bytes. Otherwise
+						// Write count must fit in the buffer after the three header bytes. Otherwise
 						// nothing is sent and true is returned.
-						if (w_count > (cmd.data.Length - 2))
+						if (w_count > (cmd.data.Length - 3))
 						{
 							disp += "Write Length is too long.  Operation aborted.\n";
 							cmd_mon.AppendText(disp);
@@ -1737,7 +1740,7 @@ namespace ClassLibrary1
 			this.ExecuteUSBCommand(ref cmd);
 
 			byte[] res = new byte[read_cnt];
-			for (int i = 0; i < read_cnt; i++)
+			for (int i = 0; i < Math.Min(read_cnt, cmd.data.Length - 2); i++)
 				res[i] = cmd.data[i + 2];
 
 			return res;
