@@ -54,16 +54,16 @@ namespace BQ2415x11
             {
                 // If the STAT_EN check box is "checked", only update the shadow space. The bit will be
                 // transmitted when the user chooses.
-                if (UserRegs.GetBitState( 0, 6) == Registers.BitStates.PENDING_WRITE)
+                if (UserRegs.GetBitState( 0, 6) == Registers.BitStates.Inactive)
                 {
-                    UserRegs.SetBitState( 0, 6, Registers.BitStates.OK);
+                    UserRegs.SetBitState( 0, 6, Registers.BitStates.Active);
                 }
             }
             else
             {
-                if (UserRegs.GetBitState( 0, 6) == Registers.BitStates.OK)
+                if (UserRegs.GetBitState( 0, 6) == Registers.BitStates.Active)
                 {
-                    UserRegs.SetBitState( 0, 6, Registers.BitStates.PENDING_WRITE);
+                    UserRegs.SetBitState( 0, 6, Registers.BitStates.Inactive);
                 }
             }
 
@@ -80,7 +80,7 @@ namespace BQ2415x11
         /// <param name="e">The events</param>
         private void STATPin_MouseEnter(object sender, System.EventArgs e)
         {
-            this.UserRegs.ModifyBitColor( 0, 6, Registers.BitColor.HOVER);
+            this.UserRegs.ModifyBitColor( 0, 6, Registers.BitColor.HighLight);
         }
         /// <summary>
         /// When the mouse leaves the "STAT Pin Enable" check-box, the highlighted bit is reset to its Normal
@@ -90,7 +90,7 @@ namespace BQ2415x11
         /// <param name="e">The events</param>
         private void STATPin_MouseLeave(object sender, System.EventArgs e)
         {
-            this.UserRegs.ModifyBitColor( 0, 6, Registers.BitColor.NORMAL);
+            this.UserRegs.ModifyBitColor( 0, 6, Registers.BitColor.NoHighLight);
             SetStatusDefault();
         }
 
@@ -99,7 +99,7 @@ namespace BQ2415x11
         private void btnChargerReset_Click(object sender, System.EventArgs e)
         {
             // Marks bit 7 of register 4 as OK before ForceUpdate sends register 4.
-            UserRegs.SetBitState(4, 7, Registers.BitStates.OK);
+            UserRegs.SetBitState(4, 7, Registers.BitStates.Active);
             ForceUpdate(4, UserRegs);
         }
         #endregion
@@ -129,14 +129,14 @@ namespace BQ2415x11
             // Bits 0–2 of register 5 are the special charge voltage field written by its
             // SelectedIndexChanged handler.
             for(int ii=0;ii<3;ii++)
-            this.UserRegs.ModifyBitColor(5, ii, Registers.BitColor.HOVER);
+            this.UserRegs.ModifyBitColor(5, ii, Registers.BitColor.HighLight);
 
         }
 
         private void comboBoxMaximumChargeCurrentSenseVoltage_MouseEnter(object sender, System.EventArgs e)
         {
             for(int ii=4;ii<8;ii++)
-            this.UserRegs.ModifyBitColor(6, ii, Registers.BitColor.HOVER);
+            this.UserRegs.ModifyBitColor(6, ii, Registers.BitColor.HighLight);
 
         }
         private void comboBoxMaximumBatteryRegulationVoltage_MouseEnter(object sender, System.EventArgs e)
@@ -144,27 +144,27 @@ namespace BQ2415x11
             // Bits 0–3 of register 6 are the field written by
             // comboBoxMaximumBatteryRegulationVoltage_SelectedIndexChanged.
             for(int ii=0;ii<4;ii++)
-            this.UserRegs.ModifyBitColor(6, ii, Registers.BitColor.HOVER);
+            this.UserRegs.ModifyBitColor(6, ii, Registers.BitColor.HighLight);
 
         }
 
         private void comboBoxSpecialChargeVoltage_MouseLeave(object sender, System.EventArgs e)
         {
             for (int ii = 0; ii < 3; ii++)
-                this.UserRegs.ModifyBitColor(5, ii, Registers.BitColor.NORMAL);
+                this.UserRegs.ModifyBitColor(5, ii, Registers.BitColor.NoHighLight);
             SetStatusDefault();
         }
 
         private void comboBoxMaximumChargeCurrentSenseVoltage_MouseLeave(object sender, System.EventArgs e)
         {
             for (int ii = 4; ii < 8; ii++)
-                this.UserRegs.ModifyBitColor(6, ii, Registers.BitColor.NORMAL);
+                this.UserRegs.ModifyBitColor(6, ii, Registers.BitColor.NoHighLight);
             SetStatusDefault();
         }
         private void comboBoxMaximumBatteryRegulationVoltage_MouseLeave(object sender, System.EventArgs e)
         {
             for (int ii = 0; ii < 4; ii++)
-                this.UserRegs.ModifyBitColor(6, ii, Registers.BitColor.NORMAL);
+                this.UserRegs.ModifyBitColor(6, ii, Registers.BitColor.NoHighLight);
             SetStatusDefault();
         }
 
@@ -215,7 +215,7 @@ namespace BQ2415x11
         #region CTRL register
         private void labelDPM_MouseEnter(object sender, System.EventArgs e)
         {
-            this.UserRegs.ModifyBitColor(5, 4, Registers.BitColor.HOVER);
+            this.UserRegs.ModifyBitColor(5, 4, Registers.BitColor.HighLight);
        
         }
 
@@ -223,48 +223,48 @@ namespace BQ2415x11
         {
             // Bit 3 of register 5 is also highlighted by radioButtonLow, so both controls light
             // the same bit.
-            this.UserRegs.ModifyBitColor(5, 3, Registers.BitColor.HOVER);
+            this.UserRegs.ModifyBitColor(5, 3, Registers.BitColor.HighLight);
         }
 
         private void labelDPM_MouseLeave(object sender, System.EventArgs e)
         {
-            this.UserRegs.ModifyBitColor(5, 4, Registers.BitColor.NORMAL);
+            this.UserRegs.ModifyBitColor(5, 4, Registers.BitColor.NoHighLight);
             SetStatusDefault();
         }
 
         private void labelCD_MouseLeave(object sender, System.EventArgs e)
         {
-            this.UserRegs.ModifyBitColor(5, 3, Registers.BitColor.NORMAL);
+            this.UserRegs.ModifyBitColor(5, 3, Registers.BitColor.NoHighLight);
             SetStatusDefault();
         }
 
         private void radioButtonLow_MouseEnter(object sender, System.EventArgs e)
         {
-            this.UserRegs.ModifyBitColor(5, 3, Registers.BitColor.HOVER);
+            this.UserRegs.ModifyBitColor(5, 3, Registers.BitColor.HighLight);
         }
 
         private void radioButtonLow_MouseLeave(object sender, System.EventArgs e)
         {
-            this.UserRegs.ModifyBitColor(5, 3, Registers.BitColor.NORMAL);
+            this.UserRegs.ModifyBitColor(5, 3, Registers.BitColor.NoHighLight);
             SetStatusDefault();
         }
 
         private void radioButtonLow_CheckedChanged(object sender, System.EventArgs e)
         {
             // Keys off radioButtonHigh rather than the sender. High checked maps bit 3 of register
-            // 5 to OK, anything else to PENDING_WRITE.
+            // 5 to Active, anything else to Inactive.
             if (radioButtonHigh.Checked)
             {
-                if (UserRegs.GetBitState( 5, 3) == Registers.BitStates.PENDING_WRITE)
+                if (UserRegs.GetBitState( 5, 3) == Registers.BitStates.Inactive)
                 {
-                    UserRegs.SetBitState( 5, 3, Registers.BitStates.OK);
+                    UserRegs.SetBitState( 5, 3, Registers.BitStates.Active);
                 }
             }
             else
             {
-                if (UserRegs.GetBitState( 5, 3) == Registers.BitStates.OK)
+                if (UserRegs.GetBitState( 5, 3) == Registers.BitStates.Active)
                 {
-                    UserRegs.SetBitState( 5, 3, Registers.BitStates.PENDING_WRITE);
+                    UserRegs.SetBitState( 5, 3, Registers.BitStates.Inactive);
                 }
             }
 
@@ -279,12 +279,12 @@ namespace BQ2415x11
         {
             // Bit 7 of register 0 is highlighted; bit 6 of the same register belongs to the STAT
             // pin check box.
-            this.UserRegs.ModifyBitColor(0, 7, Registers.BitColor.HOVER);
+            this.UserRegs.ModifyBitColor(0, 7, Registers.BitColor.HighLight);
         }
 
         private void labelOTG_MouseLeave(object sender, System.EventArgs e)
         {
-            this.UserRegs.ModifyBitColor(0, 7, Registers.BitColor.NORMAL);
+            this.UserRegs.ModifyBitColor(0, 7, Registers.BitColor.NoHighLight);
             SetStatusDefault();
         }
 
@@ -452,7 +452,7 @@ namespace BQ2415x11
         /// <param name="e">The events</param>
         private void checkBoxEnableDCOUT_MouseEnter(object sender, System.EventArgs e)
         {
-            this.UserRegs.ModifyBitColor(1, 0, Registers.BitColor.HOVER);
+            this.UserRegs.ModifyBitColor(1, 0, Registers.BitColor.HighLight);
         }
         /// <summary>
         /// When the mouse leaves the "DC-DC Boost Enable" check-box, the highlighted bit is reset to its Normal
@@ -462,7 +462,7 @@ namespace BQ2415x11
         /// <param name="e">The events</param>
         private void checkBoxEnableDCOUT_MouseLeave(object sender, System.EventArgs e)
         {
-            this.UserRegs.ModifyBitColor(1, 0, Registers.BitColor.NORMAL);
+            this.UserRegs.ModifyBitColor(1, 0, Registers.BitColor.NoHighLight);
             SetStatusDefault();
 
         }
@@ -480,16 +480,16 @@ namespace BQ2415x11
             {
                 // If the DCOUT check box is "checked", only update the shadow space. The bit will be
                 // transmitted when the user chooses.
-                if (UserRegs.GetBitState( 1, 0) == Registers.BitStates.PENDING_WRITE)
+                if (UserRegs.GetBitState( 1, 0) == Registers.BitStates.Inactive)
                 {
-                    UserRegs.SetBitState( 1, 0, Registers.BitStates.OK);
+                    UserRegs.SetBitState( 1, 0, Registers.BitStates.Active);
                 }
             }
             else
             {
-                if (UserRegs.GetBitState( 1, 0) == Registers.BitStates.OK)
+                if (UserRegs.GetBitState( 1, 0) == Registers.BitStates.Active)
                 {
-                    UserRegs.SetBitState( 1, 0, Registers.BitStates.PENDING_WRITE);
+                    UserRegs.SetBitState( 1, 0, Registers.BitStates.Inactive);
                 }
             }
 
@@ -536,12 +536,12 @@ namespace BQ2415x11
 
         private void EnableTSFunctioncheckBox_MouseEnter(object sender, EventArgs e)
         {
-            UserRegs.ModifyBitColor(7, 3, Registers.BitColor.HOVER);
+            UserRegs.ModifyBitColor(7, 3, Registers.BitColor.HighLight);
         }
 
         private void SlowTimercheckBox_MouseEnter(object sender, EventArgs e)
         {
-            UserRegs.ModifyBitColor(7, 7, Registers.BitColor.HOVER);
+            UserRegs.ModifyBitColor(7, 7, Registers.BitColor.HighLight);
         }
 
         /// <summary>
@@ -549,15 +549,15 @@ namespace BQ2415x11
         /// </summary>
         private void SafetyTimerLimitcomboBox_MouseEnter(object sender, EventArgs e)
         {
-            UserRegs.ModifyBitColor(7, 5, Registers.BitColor.HOVER);
-            UserRegs.ModifyBitColor(7, 6, Registers.BitColor.HOVER);
+            UserRegs.ModifyBitColor(7, 5, Registers.BitColor.HighLight);
+            UserRegs.ModifyBitColor(7, 6, Registers.BitColor.HighLight);
         }
 
         private void TSFaultModelistBox_MouseEnter(object sender, EventArgs e)
         {
-            UserRegs.ModifyBitColor(7, 0, Registers.BitColor.HOVER);
-            UserRegs.ModifyBitColor(7, 1, Registers.BitColor.HOVER);
-            UserRegs.ModifyBitColor(7, 2, Registers.BitColor.HOVER);
+            UserRegs.ModifyBitColor(7, 0, Registers.BitColor.HighLight);
+            UserRegs.ModifyBitColor(7, 1, Registers.BitColor.HighLight);
+            UserRegs.ModifyBitColor(7, 2, Registers.BitColor.HighLight);
         }
 
         /// <summary>
@@ -566,14 +566,14 @@ namespace BQ2415x11
         /// </summary>
         private void EnableTSFunctioncheckBox_MouseLeave(object sender, EventArgs e)
         {
-            UserRegs.ModifyBitColor(7, 0, Registers.BitColor.NORMAL);
-            UserRegs.ModifyBitColor(7, 1, Registers.BitColor.NORMAL);
-            UserRegs.ModifyBitColor(7, 2, Registers.BitColor.NORMAL);
-            UserRegs.ModifyBitColor(7, 3, Registers.BitColor.NORMAL);
-            UserRegs.ModifyBitColor(7, 4, Registers.BitColor.NORMAL);
-            UserRegs.ModifyBitColor(7, 5, Registers.BitColor.NORMAL);
-            UserRegs.ModifyBitColor(7, 6, Registers.BitColor.NORMAL);
-            UserRegs.ModifyBitColor(7, 7, Registers.BitColor.NORMAL);
+            UserRegs.ModifyBitColor(7, 0, Registers.BitColor.NoHighLight);
+            UserRegs.ModifyBitColor(7, 1, Registers.BitColor.NoHighLight);
+            UserRegs.ModifyBitColor(7, 2, Registers.BitColor.NoHighLight);
+            UserRegs.ModifyBitColor(7, 3, Registers.BitColor.NoHighLight);
+            UserRegs.ModifyBitColor(7, 4, Registers.BitColor.NoHighLight);
+            UserRegs.ModifyBitColor(7, 5, Registers.BitColor.NoHighLight);
+            UserRegs.ModifyBitColor(7, 6, Registers.BitColor.NoHighLight);
+            UserRegs.ModifyBitColor(7, 7, Registers.BitColor.NoHighLight);
             SetStatusDefault();
         }
         private void EnableTSFunctioncheckBox_CheckedChanged(object sender, EventArgs e)
@@ -584,16 +584,16 @@ namespace BQ2415x11
             {
                 // If the check box is "checked", only update the shadow space. The bit will be
                 // transmitted when the user chooses.
-                if (UserRegs.GetBitState(7, 3) == Registers.BitStates.PENDING_WRITE)
+                if (UserRegs.GetBitState(7, 3) == Registers.BitStates.Inactive)
                 {
-                    UserRegs.SetBitState(7, 3, Registers.BitStates.OK);
+                    UserRegs.SetBitState(7, 3, Registers.BitStates.Active);
                 }
             }
             else
             {
-                if (UserRegs.GetBitState(7, 3) == Registers.BitStates.OK)
+                if (UserRegs.GetBitState(7, 3) == Registers.BitStates.Active)
                 {
-                    UserRegs.SetBitState(7, 3, Registers.BitStates.PENDING_WRITE);
+                    UserRegs.SetBitState(7, 3, Registers.BitStates.Inactive);
                 }
             }
 
@@ -608,16 +608,16 @@ namespace BQ2415x11
             {
                 // If the check box is "checked", only update the shadow space. The bit will be
                 // transmitted when the user chooses.
-                if (UserRegs.GetBitState( 7, 7) == Registers.BitStates.PENDING_WRITE)
+                if (UserRegs.GetBitState( 7, 7) == Registers.BitStates.Inactive)
                 {
-                    UserRegs.SetBitState( 7, 7, Registers.BitStates.OK);
+                    UserRegs.SetBitState( 7, 7, Registers.BitStates.Active);
                 }
             }
             else
             {
-                if (UserRegs.GetBitState( 7, 7) == Registers.BitStates.OK)
+                if (UserRegs.GetBitState( 7, 7) == Registers.BitStates.Active)
                 {
-                    UserRegs.SetBitState( 7, 7, Registers.BitStates.PENDING_WRITE);
+                    UserRegs.SetBitState( 7, 7, Registers.BitStates.Inactive);
                 }
             }
 

@@ -17,16 +17,16 @@ namespace BQ2415x11
             {
                 // The bit is written only when its state differs, so a call that only echoes the
                 // register leaves it untouched.
-                if (UserRegs.GetBitState(1, 1) == Registers.BitStates.ZERO)
+                if (UserRegs.GetBitState(1, 1) == Registers.BitStates.Inactive)
                 {
-                    UserRegs.SetBitState(1, 1, Registers.BitStates.ONE);
+                    UserRegs.SetBitState(1, 1, Registers.BitStates.Active);
                 }
             }
             else
             {
-                if (UserRegs.GetBitState(1, 1) == Registers.BitStates.ONE)
+                if (UserRegs.GetBitState(1, 1) == Registers.BitStates.Active)
                 {
-                    UserRegs.SetBitState(1, 1, Registers.BitStates.ZERO);
+                    UserRegs.SetBitState(1, 1, Registers.BitStates.Inactive);
                 }
             }
             // UpdateShadow runs on every call, including when the bit was already in the wanted
@@ -36,7 +36,7 @@ namespace BQ2415x11
 
         private void rdoBoostCharger_MouseLeave(object sender, System.EventArgs e)
         {
-            UserRegs.ModifyBitColor(1, 0, Registers.BitColor.REGBIT);
+            UserRegs.ModifyBitColor(1, 0, Registers.BitColor.NoHighLight);
             SetStatusDefault();
         }
 
@@ -44,7 +44,7 @@ namespace BQ2415x11
         {
             // For ic 56 the bit 0 highlight is skipped when the pointer enters.
             if (ic != 56)
-                UserRegs.ModifyBitColor(1, 0, Registers.BitColor.REGREADONLY);
+                UserRegs.ModifyBitColor(1, 0, Registers.BitColor.HighLight);
         }
 
         private void rdoBoostCharger_CheckedChanged(object sender, System.EventArgs e)
@@ -83,12 +83,12 @@ namespace BQ2415x11
 
         private void AutoResetEnable_MouseEnter(object sender, EventArgs e)
         {
-            UserRegs.ModifyBitColor(0, 7, Registers.BitColor.REGREADONLY);
+            UserRegs.ModifyBitColor(0, 7, Registers.BitColor.HighLight);
         }
 
         private void AutoResetEnable_MouseLeave(object sender, EventArgs e)
         {
-            UserRegs.ModifyBitColor(0, 7, Registers.BitColor.REGBIT);
+            UserRegs.ModifyBitColor(0, 7, Registers.BitColor.NoHighLight);
             SetStatusDefault();
         }
 
@@ -96,14 +96,14 @@ namespace BQ2415x11
         {
             // Clears the highlight on register 0 bits 0-5, the bits that periodic reads refresh.
             for (int i = 0; i < 6; i++)
-                UserRegs.ModifyBitColor(0, i, Registers.BitColor.REGBIT);
+                UserRegs.ModifyBitColor(0, i, Registers.BitColor.NoHighLight);
             SetStatusDefault();
         }
 
         private void PeriodicUpdates_MouseEnter(object sender, System.EventArgs e)
         {
             for (int i = 0; i < 6; i++)
-                UserRegs.ModifyBitColor(0, i, Registers.BitColor.REGREADONLY);
+                UserRegs.ModifyBitColor(0, i, Registers.BitColor.HighLight);
         }
 
         private void PeriodicUpdates_CheckedChanged(object sender, System.EventArgs e)
@@ -128,7 +128,7 @@ namespace BQ2415x11
         private void SampleStatusNowButton_MouseLeave(object sender, System.EventArgs e)
         {
             for (int i = 0; i < 6; i++)
-                UserRegs.ModifyBitColor(0, i, Registers.BitColor.REGBIT);
+                UserRegs.ModifyBitColor(0, i, Registers.BitColor.NoHighLight);
             SetStatusDefault();
         }
 
@@ -148,7 +148,7 @@ namespace BQ2415x11
 
         private void ResetTimerNowButton_MouseEnter(object sender, System.EventArgs e)
         {
-            UserRegs.ModifyBitColor(1, 5, Registers.BitColor.REGREADONLY);
+            UserRegs.ModifyBitColor(1, 5, Registers.BitColor.HighLight);
         }
 
         private void PeriodicUpdateRate_ValueChanged(object sender, System.EventArgs e)
@@ -230,28 +230,28 @@ namespace BQ2415x11
         private void BattRegulationVoltageComboBox_MouseLeave(object sender, System.EventArgs e)
         {
             for (int i = 2; i < 8; i++)
-                UserRegs.ModifyBitColor(2, i, Registers.BitColor.REGBIT);
+                UserRegs.ModifyBitColor(2, i, Registers.BitColor.NoHighLight);
             SetStatusDefault();
         }
 
         private void BattRegulationVoltageComboBox_MouseEnter(object sender, System.EventArgs e)
         {
             for (int i = 2; i < 8; i++)
-                UserRegs.ModifyBitColor(2, i, Registers.BitColor.REGREADONLY);
+                UserRegs.ModifyBitColor(2, i, Registers.BitColor.HighLight);
         }
 
         private void BattRegulationVoltageComboBox_SelectedIndexChanged(object sender, System.EventArgs e)
         {
             // A SelectedIndex of -1 means nothing in the list matches, so every bit of the field
-            // is marked UNDEFINED rather than left holding a stale value.
+            // is marked Unknown rather than left holding a stale value.
             if (BattRegulationVoltageComboBox.SelectedIndex < 0)
             {
-                UserRegs.SetBitState(2, 2, Registers.BitStates.UNDEFINED);
-                UserRegs.SetBitState(2, 3, Registers.BitStates.UNDEFINED);
-                UserRegs.SetBitState(2, 4, Registers.BitStates.UNDEFINED);
-                UserRegs.SetBitState(2, 5, Registers.BitStates.UNDEFINED);
-                UserRegs.SetBitState(2, 6, Registers.BitStates.UNDEFINED);
-                UserRegs.SetBitState(2, 7, Registers.BitStates.UNDEFINED);
+                UserRegs.SetBitState(2, 2, Registers.BitStates.Unknown);
+                UserRegs.SetBitState(2, 3, Registers.BitStates.Unknown);
+                UserRegs.SetBitState(2, 4, Registers.BitStates.Unknown);
+                UserRegs.SetBitState(2, 5, Registers.BitStates.Unknown);
+                UserRegs.SetBitState(2, 6, Registers.BitStates.Unknown);
+                UserRegs.SetBitState(2, 7, Registers.BitStates.Unknown);
             }
             else
             {
@@ -282,8 +282,8 @@ namespace BQ2415x11
         private void LowBattThresholdComboBox_MouseLeave(object sender, System.EventArgs e)
         {
             // Update the user interface color
-            UserRegs.ModifyBitColor(1, 4, Registers.BitColor.REGBIT);
-            UserRegs.ModifyBitColor(1, 5, Registers.BitColor.REGBIT);
+            UserRegs.ModifyBitColor(1, 4, Registers.BitColor.NoHighLight);
+            UserRegs.ModifyBitColor(1, 5, Registers.BitColor.NoHighLight);
 
             // Update the status bar
             SetStatusDefault();
@@ -292,8 +292,8 @@ namespace BQ2415x11
         private void LowBattThresholdComboBox_MouseEnter(object sender, System.EventArgs e)
         {
             // Update the user interface color
-            UserRegs.ModifyBitColor(1, 4, Registers.BitColor.REGREADONLY);
-            UserRegs.ModifyBitColor(1, 5, Registers.BitColor.REGREADONLY);
+            UserRegs.ModifyBitColor(1, 4, Registers.BitColor.HighLight);
+            UserRegs.ModifyBitColor(1, 5, Registers.BitColor.HighLight);
         }
 
         private void LowBattThresholdComboBox_SelectedIndexChanged(object sender, System.EventArgs e)
@@ -315,7 +315,7 @@ namespace BQ2415x11
         {
             // Update the user inteface color
             for (int i = 6; i < 8; i++)
-                UserRegs.ModifyBitColor(1, i, Registers.BitColor.REGBIT);
+                UserRegs.ModifyBitColor(1, i, Registers.BitColor.NoHighLight);
 
             // Update the status bar
             SetStatusDefault();
@@ -325,7 +325,7 @@ namespace BQ2415x11
         {
             // Update the user inteface color
             for (int i = 6; i < 8; i++)
-                UserRegs.ModifyBitColor(1, i, Registers.BitColor.REGREADONLY);
+                UserRegs.ModifyBitColor(1, i, Registers.BitColor.HighLight);
         }
 
         private void InputCurrentLimitComboBox_SelectedIndexChanged(object sender, System.EventArgs e)
@@ -552,17 +552,17 @@ namespace BQ2415x11
             // SetBitState can tell that the change started from the register grid and not from a
             // control.
             UpdateFromReg = true;
-            if (regs.GetBitState(e.reg, e.bit) == Registers.BitStates.ONE)
-                regs.SetBitState(e.reg, e.bit, Registers.BitStates.ZERO);
+            if (regs.GetBitState(e.reg, e.bit) == Registers.BitStates.Active)
+                regs.SetBitState(e.reg, e.bit, Registers.BitStates.Inactive);
             else
-                regs.SetBitState(e.reg, e.bit, Registers.BitStates.ONE);
+                regs.SetBitState(e.reg, e.bit, Registers.BitStates.Active);
             // The bit is compared against the shadow copy of the register. A set bit in (shadow
             // XOR current) means this bit now differs from the shadow, so it is coloured as
             // pending a write; otherwise it is coloured as in sync.
             if (((((long)tag.shadow[e.reg]) ^ regs.GetRegisterValue(e.reg)) & (0x1 << e.bit)) != 0)
-                regs.ModifyBitColor(e.reg, e.bit, Registers.BitColor.REGWRCTRL);
+                regs.ModifyBitColor(e.reg, e.bit, Registers.BitColor.NoSync);
             else
-                regs.ModifyBitColor(e.reg, e.bit, Registers.BitColor.REGSYNC);
+                regs.ModifyBitColor(e.reg, e.bit, Registers.BitColor.Synced);
             UpdateFromReg = false;
         }
 
@@ -573,7 +573,7 @@ namespace BQ2415x11
         /// </summary>
         void ToggleBoostChargeLED()
         {
-            if (UserRegs.GetBitState(0, 3) == Registers.BitStates.ONE)
+            if (UserRegs.GetBitState(0, 3) == Registers.BitStates.Active)
             {
                 ChargeLED.Mode = LEDControl.LEDControl.ItemModes.OFF;
                 if (FaultStatus.SelectedIndex == 0 || FaultStatus.SelectedIndex == 7)
@@ -636,7 +636,7 @@ namespace BQ2415x11
                             ToggleBoostChargeLED();
                             break;
                         case 6:
-                            if (UserRegs.GetBitState(e.reg, e.bit) == Registers.BitStates.ONE)
+                            if (UserRegs.GetBitState(e.reg, e.bit) == Registers.BitStates.Active)
                                 STATPin.Checked = true;
                             else
                                 STATPin.Checked = false;
@@ -645,7 +645,7 @@ namespace BQ2415x11
                             STATPin_CheckedChanged(STATPin, null);
                             break;
                         case 7:
-                            if (UserRegs.GetBitState(e.reg, e.bit) == Registers.BitStates.ONE)
+                            if (UserRegs.GetBitState(e.reg, e.bit) == Registers.BitStates.Active)
                                 labelOTG.Text = "High";
                             else
                                 labelOTG.Text = "Low";
@@ -663,14 +663,14 @@ namespace BQ2415x11
                         case 0:
                             if (ic == 53)
                             {
-                                if (UserRegs.GetBitState(e.reg, e.bit) == Registers.BitStates.ONE)
+                                if (UserRegs.GetBitState(e.reg, e.bit) == Registers.BitStates.Active)
                                     this.checkBoxEnableDCOUT.Checked = true;
                                 else
                                     this.checkBoxEnableDCOUT.Checked = false;
                             }
                             break;
                         case 1:
-                            if (UserRegs.GetBitState(e.reg, e.bit) == Registers.BitStates.ONE)
+                            if (UserRegs.GetBitState(e.reg, e.bit) == Registers.BitStates.Active)
                                 HighImpedanceMode.Checked = true;
                             else
                                 HighImpedanceMode.Checked = false;
@@ -683,7 +683,7 @@ namespace BQ2415x11
                             // UpdateShadow(1) runs every time.
                             break;
                         case 2:
-                            if (UserRegs.GetBitState(e.reg, e.bit) == Registers.BitStates.ONE)
+                            if (UserRegs.GetBitState(e.reg, e.bit) == Registers.BitStates.Active)
                                 this.ChargerDisable.Checked = true;
                             else
                                 this.ChargerDisable.Checked = false;
@@ -692,7 +692,7 @@ namespace BQ2415x11
                             ChargerDisable_CheckedChanged(ChargerDisable, null);
                             break;
                         case 3:
-                            if (UserRegs.GetBitState(e.reg, e.bit) == Registers.BitStates.ONE)
+                            if (UserRegs.GetBitState(e.reg, e.bit) == Registers.BitStates.Active)
                                 this.ChargeCurrentTermination.Checked = true;
                             else
                                 this.ChargeCurrentTermination.Checked = false;
@@ -702,9 +702,9 @@ namespace BQ2415x11
                             break;
                         case 4:
                         case 5:
-                            // An UNDEFINED bit has no matching list entry, so the error icon is
+                            // An Unknown bit has no matching list entry, so the error icon is
                             // shown and the current selection is kept.
-                            if (UserRegs.GetBitState(e.reg, e.bit) == Registers.BitStates.UNDEFINED)
+                            if (UserRegs.GetBitState(e.reg, e.bit) == Registers.BitStates.Unknown)
                             {
                                 ((ErrorProvider)DCOUTCurrentLimitComboBox.Tag).SetError(DCOUTCurrentLimitComboBox, "The entered value does not match any item in the list.  Please select a value from the list provided.");
                             }
@@ -717,7 +717,7 @@ namespace BQ2415x11
                             break;
                         case 6:
                         case 7:
-                            if (UserRegs.GetBitState(e.reg, e.bit) == Registers.BitStates.UNDEFINED)
+                            if (UserRegs.GetBitState(e.reg, e.bit) == Registers.BitStates.Unknown)
                             {
                                 ((ErrorProvider)InputCurrentLimitComboBox.Tag).SetError(InputCurrentLimitComboBox, "The entered value does not match any item in the list.  Please select a value from the list provided.");
                             }
@@ -738,7 +738,7 @@ namespace BQ2415x11
                         case 0:
                             if (ic == 53)
                             {
-                                if (UserRegs.GetBitState(e.reg, e.bit) == Registers.BitStates.ONE)
+                                if (UserRegs.GetBitState(e.reg, e.bit) == Registers.BitStates.Active)
                                     this.OTG.Checked = true;
                                 else
                                     this.OTG.Checked = false;
@@ -748,7 +748,7 @@ namespace BQ2415x11
                         case 1:
                             if (ic == 53)
                             {
-                                if (UserRegs.GetBitState(e.reg, e.bit) == Registers.BitStates.ONE)
+                                if (UserRegs.GetBitState(e.reg, e.bit) == Registers.BitStates.Active)
                                     this.rdoOTGHigh.Checked = true;
                                 else
                                     this.rdoOTGLow.Checked = true;
@@ -822,14 +822,14 @@ namespace BQ2415x11
                             comboBoxSpecialChargeVoltage.SelectedIndex = (int)(UserRegs.GetRegisterValue(e.reg) & 0x07);
                             break;
                         case 3:
-                            if (UserRegs.GetBitState(e.reg, e.bit) == Registers.BitStates.ONE)
+                            if (UserRegs.GetBitState(e.reg, e.bit) == Registers.BitStates.Active)
                                 radioButtonHigh.Checked = true;
                             else
                                 radioButtonLow.Checked = true;
                             radioButtonLow_CheckedChanged(radioButtonLow, null);
                             break;
                         case 4:
-                            if (UserRegs.GetBitState(e.reg, e.bit) == Registers.BitStates.ONE)
+                            if (UserRegs.GetBitState(e.reg, e.bit) == Registers.BitStates.Active)
                                 labelDPM.Text = "Active";
                             else
                                 labelDPM.Text = "Not Active";
@@ -906,7 +906,7 @@ namespace BQ2415x11
                                 TSFaultModelistBox.SelectedIndex = 3;
                             break;
                         case 3:
-                            if (UserRegs.GetBitState(e.reg, e.bit) == Registers.BitStates.ONE)
+                            if (UserRegs.GetBitState(e.reg, e.bit) == Registers.BitStates.Active)
                                 EnableTSFunctioncheckBox.Checked = true;
                             else
                                 EnableTSFunctioncheckBox.Checked = false;
@@ -918,7 +918,7 @@ namespace BQ2415x11
                             SafetyTimerLimitcomboBox.SelectedIndex = timeIndex;
                             break;
                         case 7:
-                            if (UserRegs.GetBitState(e.reg, e.bit) == Registers.BitStates.ONE)
+                            if (UserRegs.GetBitState(e.reg, e.bit) == Registers.BitStates.Active)
                                 SlowTimercheckBox.Checked = true;
                             else
                                 SlowTimercheckBox.Checked = false;

@@ -108,11 +108,11 @@ namespace BQ2415x11
                     // its state differs.
                     if (ccbox.Checked)
                     {
-                        if (ctag.action_regs[i].the_regs.GetBitState(ctag.action_regs[i].reg, ctag.action_regs[i].bit) != Registers.BitStates.bit_high)
-                            ctag.action_regs[i].the_regs.SetBitState(ctag.action_regs[i].reg, ctag.action_regs[i].bit, Registers.BitStates.bit_high);
+                        if (ctag.action_regs[i].the_regs.GetBitState(ctag.action_regs[i].reg, ctag.action_regs[i].bit) != Registers.BitStates.Active)
+                            ctag.action_regs[i].the_regs.SetBitState(ctag.action_regs[i].reg, ctag.action_regs[i].bit, Registers.BitStates.Active);
                     }
-                    else if (ctag.action_regs[i].the_regs.GetBitState(ctag.action_regs[i].reg, ctag.action_regs[i].bit) != Registers.BitStates.bit_low)
-                        ctag.action_regs[i].the_regs.SetBitState(ctag.action_regs[i].reg, ctag.action_regs[i].bit, Registers.BitStates.bit_low);
+                    else if (ctag.action_regs[i].the_regs.GetBitState(ctag.action_regs[i].reg, ctag.action_regs[i].bit) != Registers.BitStates.Inactive)
+                        ctag.action_regs[i].the_regs.SetBitState(ctag.action_regs[i].reg, ctag.action_regs[i].bit, Registers.BitStates.Inactive);
 
                 }
             }
@@ -122,7 +122,7 @@ namespace BQ2415x11
         {
             // These controls act only while bit 4 of debug register 1 is high. Otherwise the click
             // changes no register.
-            if (dt.DigTestRegs.GetBitState(1, 4) == Registers.BitStates.bit_high)
+            if (dt.DigTestRegs.GetBitState(1, 4) == Registers.BitStates.Active)
                 GeneralCheckBox_Click(c);
         }
 
@@ -158,7 +158,7 @@ namespace BQ2415x11
                 // SOFT_TRIM (test register 0, bit 1) and DIG_TEST (test register 0, bit 0) must
                 // not both be high. Entering one clears the other, or cancels if the user
                 // declines.
-                if (tm.TestModeRegs.GetBitState(0, 0) == Registers.BitStates.bit_high)
+                if (tm.TestModeRegs.GetBitState(0, 0) == Registers.BitStates.Active)
                 {
                     if (MessageBox.Show("SOFT_TRIM Mode cannot be entered while DIG_TEST mode is active.\nWould you like to disable DIG_TEST mode and enter SOFT_TRIM mode?", "Illegal Mode Change...", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                     {
@@ -179,8 +179,8 @@ namespace BQ2415x11
                             st.DigTest.Checked = false;
                         if (tm.DigTest.Checked)
                             tm.DigTest.Checked = false;
-                        if (tm.TestModeRegs.GetBitState(0, 0) != Registers.BitStates.bit_low)
-                            tm.TestModeRegs.SetBitState(0, 0, Registers.BitStates.bit_low);
+                        if (tm.TestModeRegs.GetBitState(0, 0) != Registers.BitStates.Inactive)
+                            tm.TestModeRegs.SetBitState(0, 0, Registers.BitStates.Inactive);
                     }
                 }
                 if (!dt.UseSoftTrimCheckBox.Checked)
@@ -191,8 +191,8 @@ namespace BQ2415x11
                     st.UseSoftTrim.Checked = true;
                 if (!tm.SoftTrim.Checked)
                     tm.SoftTrim.Checked = true;
-                if (tm.TestModeRegs.GetBitState(0, 1) != Registers.BitStates.bit_high)
-                    tm.TestModeRegs.SetBitState(0, 1, Registers.BitStates.bit_high);
+                if (tm.TestModeRegs.GetBitState(0, 1) != Registers.BitStates.Active)
+                    tm.TestModeRegs.SetBitState(0, 1, Registers.BitStates.Active);
             }
             else
             {
@@ -204,8 +204,8 @@ namespace BQ2415x11
                     st.UseSoftTrim.Checked = false;
                 if (tm.SoftTrim.Checked)
                     tm.SoftTrim.Checked = false;
-                if (tm.TestModeRegs.GetBitState(0, 1) != Registers.BitStates.bit_low)
-                    tm.TestModeRegs.SetBitState(0, 1, Registers.BitStates.bit_low);
+                if (tm.TestModeRegs.GetBitState(0, 1) != Registers.BitStates.Inactive)
+                    tm.TestModeRegs.SetBitState(0, 1, Registers.BitStates.Inactive);
             }
             // The label choice follows tm.SoftTrim, which every branch above has just
             // synchronized.
@@ -219,7 +219,7 @@ namespace BQ2415x11
             {
                 // This is the mirror of the SOFT_TRIM rule: DIG_TEST is refused while bit 1 of
                 // test register 0 is high, unless the user lets SOFT_TRIM be cleared.
-                if (tm.TestModeRegs.GetBitState(0, 1) == Registers.BitStates.bit_high)
+                if (tm.TestModeRegs.GetBitState(0, 1) == Registers.BitStates.Active)
                 {
                     if (MessageBox.Show("DIG_TEST Mode cannot be entered while SOFT_TRIM mode is active.\nWould you like to disable SOFT_TRIM mode and enter DIG_TEST mode?", "Illegal Mode Change...", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                     {
@@ -236,8 +236,8 @@ namespace BQ2415x11
                             st.UseSoftTrim.Checked = false;
                         if (tm.SoftTrim.Checked)
                             tm.SoftTrim.Checked = false;
-                        if (tm.TestModeRegs.GetBitState(0, 1) != Registers.BitStates.bit_low)
-                            tm.TestModeRegs.SetBitState(0, 1, Registers.BitStates.bit_low);
+                        if (tm.TestModeRegs.GetBitState(0, 1) != Registers.BitStates.Inactive)
+                            tm.TestModeRegs.SetBitState(0, 1, Registers.BitStates.Inactive);
                     }
                 }
                 if (!dt.DigTestCheckBox.Checked)
@@ -248,8 +248,8 @@ namespace BQ2415x11
                     st.DigTest.Checked = true;
                 if (!tm.DigTest.Checked)
                     tm.DigTest.Checked = true;
-                if (tm.TestModeRegs.GetBitState(0, 0) != Registers.BitStates.bit_high)
-                    tm.TestModeRegs.SetBitState(0, 0, Registers.BitStates.bit_high);
+                if (tm.TestModeRegs.GetBitState(0, 0) != Registers.BitStates.Active)
+                    tm.TestModeRegs.SetBitState(0, 0, Registers.BitStates.Active);
             }
             else
             {
@@ -261,8 +261,8 @@ namespace BQ2415x11
                     st.DigTest.Checked = false;
                 if (tm.DigTest.Checked)
                     tm.DigTest.Checked = false;
-                if (tm.TestModeRegs.GetBitState(0, 0) != Registers.BitStates.bit_low)
-                    tm.TestModeRegs.SetBitState(0, 0, Registers.BitStates.bit_low);
+                if (tm.TestModeRegs.GetBitState(0, 0) != Registers.BitStates.Inactive)
+                    tm.TestModeRegs.SetBitState(0, 0, Registers.BitStates.Inactive);
 
             }
             // Leaving or entering DIG_TEST may have cleared SOFT_TRIM, so the register label is
@@ -300,7 +300,7 @@ namespace BQ2415x11
             {
                 for (int i = 0; i < ctag.high_lights.Length; i++)
                 {
-                    ctag.high_lights[i].the_regs.ModifyBitColor(ctag.high_lights[i].reg, ctag.high_lights[i].bit, Registers.BitColor.output_color);
+                    ctag.high_lights[i].the_regs.ModifyBitColor(ctag.high_lights[i].reg, ctag.high_lights[i].bit, Registers.BitColor.NoHighLight);
                 }
             }
         }
@@ -312,7 +312,7 @@ namespace BQ2415x11
             {
                 for (int i = 0; i < ctag.high_lights.Length; i++)
                 {
-                    ctag.high_lights[i].the_regs.ModifyBitColor(ctag.high_lights[i].reg, ctag.high_lights[i].bit, Registers.BitColor.high_light);
+                    ctag.high_lights[i].the_regs.ModifyBitColor(ctag.high_lights[i].reg, ctag.high_lights[i].bit, Registers.BitColor.HighLight);
                 }
             }
         }
@@ -500,16 +500,16 @@ namespace BQ2415x11
                 // drawn as a bit state.
                 if ((rtag.shadow[i] & (1 << j)) != 0)
                 {
-                    if (the_regs.GetBitState(i, j) != Registers.BitStates.bit_high)
-                        the_regs.SetBitState(i, j, Registers.BitStates.bit_high);
+                    if (the_regs.GetBitState(i, j) != Registers.BitStates.Active)
+                        the_regs.SetBitState(i, j, Registers.BitStates.Active);
                 }
                 else
                 {
-                    if (the_regs.GetBitState(i, j) != Registers.BitStates.bit_low)
-                        the_regs.SetBitState(i, j, Registers.BitStates.bit_low);
+                    if (the_regs.GetBitState(i, j) != Registers.BitStates.Inactive)
+                        the_regs.SetBitState(i, j, Registers.BitStates.Inactive);
                 }
                 // Every bit is reset to the normal colour, which also removes any hover highlight.
-                the_regs.ModifyBitColor(i, j, Registers.BitColor.enabled_color);
+                the_regs.ModifyBitColor(i, j, Registers.BitColor.Default);
             }
             UpdateFromReg = false;
         }
@@ -634,54 +634,54 @@ namespace BQ2415x11
 
         private void FaultStatus_MouseLeave(object sender, EventArgs e)
         {
-            UserRegs.ModifyBitColor(0, 0, Registers.BitColor.output_color);
-            UserRegs.ModifyBitColor(0, 1, Registers.BitColor.output_color);
-            UserRegs.ModifyBitColor(0, 2, Registers.BitColor.output_color);
+            UserRegs.ModifyBitColor(0, 0, Registers.BitColor.NoHighLight);
+            UserRegs.ModifyBitColor(0, 1, Registers.BitColor.NoHighLight);
+            UserRegs.ModifyBitColor(0, 2, Registers.BitColor.NoHighLight);
             SetStatusDefault();
         }
 
         private void FaultStatus_MouseEnter(object sender, EventArgs e)
         {
-            UserRegs.ModifyBitColor(0, 0, Registers.BitColor.high_light);
-            UserRegs.ModifyBitColor(0, 1, Registers.BitColor.high_light);
-            UserRegs.ModifyBitColor(0, 2, Registers.BitColor.high_light);
+            UserRegs.ModifyBitColor(0, 0, Registers.BitColor.HighLight);
+            UserRegs.ModifyBitColor(0, 1, Registers.BitColor.HighLight);
+            UserRegs.ModifyBitColor(0, 2, Registers.BitColor.HighLight);
         }
 
         private void StatusListBox_MouseEnter(object sender, EventArgs e)
         {
-            UserRegs.ModifyBitColor(0, 4, Registers.BitColor.high_light);
-            UserRegs.ModifyBitColor(0, 5, Registers.BitColor.high_light);
+            UserRegs.ModifyBitColor(0, 4, Registers.BitColor.HighLight);
+            UserRegs.ModifyBitColor(0, 5, Registers.BitColor.HighLight);
         }
 
         private void StatusListBox_MouseLeave(object sender, EventArgs e)
         {
-            UserRegs.ModifyBitColor(0, 4, Registers.BitColor.output_color);
-            UserRegs.ModifyBitColor(0, 5, Registers.BitColor.output_color);
+            UserRegs.ModifyBitColor(0, 4, Registers.BitColor.NoHighLight);
+            UserRegs.ModifyBitColor(0, 5, Registers.BitColor.NoHighLight);
             SetStatusDefault();
         }
 
         private void BoostLED_MouseLeave(object sender, EventArgs e)
         {
-            UserRegs.ModifyBitColor(0, 3, Registers.BitColor.output_color);
+            UserRegs.ModifyBitColor(0, 3, Registers.BitColor.NoHighLight);
             SetStatusDefault();
         }
 
         private void BoostLED_MouseEnter(object sender, EventArgs e)
         {
-            UserRegs.ModifyBitColor(0, 3, Registers.BitColor.high_light);
+            UserRegs.ModifyBitColor(0, 3, Registers.BitColor.HighLight);
         }
 
         private void ChargeLED_MouseLeave(object sender, EventArgs e)
         {
-            UserRegs.ModifyBitColor(0, 4, Registers.BitColor.output_color);
-            UserRegs.ModifyBitColor(0, 5, Registers.BitColor.output_color);
+            UserRegs.ModifyBitColor(0, 4, Registers.BitColor.NoHighLight);
+            UserRegs.ModifyBitColor(0, 5, Registers.BitColor.NoHighLight);
             SetStatusDefault();
         }
 
         private void ChargeLED_MouseEnter(object sender, EventArgs e)
         {
-            UserRegs.ModifyBitColor(0, 4, Registers.BitColor.high_light);
-            UserRegs.ModifyBitColor(0, 5, Registers.BitColor.high_light);
+            UserRegs.ModifyBitColor(0, 4, Registers.BitColor.HighLight);
+            UserRegs.ModifyBitColor(0, 5, Registers.BitColor.HighLight);
         }
 
         private void i2C400kHzToolStripMenuItem_Click(object sender, EventArgs e)
@@ -721,13 +721,13 @@ namespace BQ2415x11
 
         private void rdoOTGHighLow_MouseLeave(object sender, EventArgs e)
         {
-            UserRegs.ModifyBitColor(2, 1, Registers.BitColor.output_color);
+            UserRegs.ModifyBitColor(2, 1, Registers.BitColor.NoHighLight);
             SetStatusDefault();
         }
 
         private void rdoOTGHighLow_MouseEnter(object sender, EventArgs e)
         {
-            UserRegs.ModifyBitColor(2, 1, Registers.BitColor.high_light);
+            UserRegs.ModifyBitColor(2, 1, Registers.BitColor.HighLight);
         }
 
         private void rdoOTGHighLow_CheckedChanged(object sender, EventArgs e)
@@ -736,26 +736,26 @@ namespace BQ2415x11
             // afterwards.
             if (rdoOTGHigh.Checked)
             {
-                if (UserRegs.GetBitState(2, 1) == Registers.BitStates.bit_low)
-                    UserRegs.SetBitState(2, 1, Registers.BitStates.bit_high);
+                if (UserRegs.GetBitState(2, 1) == Registers.BitStates.Inactive)
+                    UserRegs.SetBitState(2, 1, Registers.BitStates.Active);
             }
             else
             {
-                if (UserRegs.GetBitState(2, 1) == Registers.BitStates.bit_high)
-                    UserRegs.SetBitState(2, 1, Registers.BitStates.bit_low);
+                if (UserRegs.GetBitState(2, 1) == Registers.BitStates.Active)
+                    UserRegs.SetBitState(2, 1, Registers.BitStates.Inactive);
             }
             UpdateShadow(2);
         }
 
         private void OTG_MouseLeave(object sender, EventArgs e)
         {
-            UserRegs.ModifyBitColor(2, 0, Registers.BitColor.output_color);
+            UserRegs.ModifyBitColor(2, 0, Registers.BitColor.NoHighLight);
             SetStatusDefault();
         }
 
         private void OTG_MouseEnter(object sender, EventArgs e)
         {
-            UserRegs.ModifyBitColor(2, 0, Registers.BitColor.high_light);
+            UserRegs.ModifyBitColor(2, 0, Registers.BitColor.HighLight);
         }
 
         private void OTG_CheckedChanged(object sender, EventArgs e)
@@ -764,26 +764,26 @@ namespace BQ2415x11
             // then the shadow is updated.
             if (OTG.Checked)
             {
-                if (UserRegs.GetBitState(2, 0) == Registers.BitStates.bit_low)
-                    UserRegs.SetBitState(2, 0, Registers.BitStates.bit_high);
+                if (UserRegs.GetBitState(2, 0) == Registers.BitStates.Inactive)
+                    UserRegs.SetBitState(2, 0, Registers.BitStates.Active);
             }
             else
             {
-                if (UserRegs.GetBitState(2, 0) == Registers.BitStates.bit_high)
-                    UserRegs.SetBitState(2, 0, Registers.BitStates.bit_low);
+                if (UserRegs.GetBitState(2, 0) == Registers.BitStates.Active)
+                    UserRegs.SetBitState(2, 0, Registers.BitStates.Inactive);
             }
             UpdateShadow(2);
         }
 
         private void ChargeCurrentTermination_MouseLeave(object sender, EventArgs e)
         {
-            UserRegs.ModifyBitColor(1, 3, Registers.BitColor.output_color);
+            UserRegs.ModifyBitColor(1, 3, Registers.BitColor.NoHighLight);
             SetStatusDefault();
         }
 
         private void ChargeCurrentTermination_MouseEnter(object sender, EventArgs e)
         {
-            UserRegs.ModifyBitColor(1, 3, Registers.BitColor.high_light);
+            UserRegs.ModifyBitColor(1, 3, Registers.BitColor.HighLight);
         }
 
         private void ChargeCurrentTermination_CheckedChanged(object sender, EventArgs e)
@@ -792,37 +792,37 @@ namespace BQ2415x11
             // updated.
             if (ChargeCurrentTermination.Checked)
             {
-                if (UserRegs.GetBitState(1, 3) == Registers.BitStates.bit_low)
-                    UserRegs.SetBitState(1, 3, Registers.BitStates.bit_high);
+                if (UserRegs.GetBitState(1, 3) == Registers.BitStates.Inactive)
+                    UserRegs.SetBitState(1, 3, Registers.BitStates.Active);
             }
             else
             {
-                if (UserRegs.GetBitState(1, 3) == Registers.BitStates.bit_high)
-                    UserRegs.SetBitState(1, 3, Registers.BitStates.bit_low);
+                if (UserRegs.GetBitState(1, 3) == Registers.BitStates.Active)
+                    UserRegs.SetBitState(1, 3, Registers.BitStates.Inactive);
             }
             UpdateShadow(1);
         }
 
         private void btnChargerReset_MouseLeave(object sender, EventArgs e)
         {
-            UserRegs.ModifyBitColor(4, 7, Registers.BitColor.output_color);
+            UserRegs.ModifyBitColor(4, 7, Registers.BitColor.NoHighLight);
             SetStatusDefault();
         }
 
         private void btnChargerReset_MouseEnter(object sender, EventArgs e)
         {
-            UserRegs.ModifyBitColor(4, 7, Registers.BitColor.high_light);
+            UserRegs.ModifyBitColor(4, 7, Registers.BitColor.HighLight);
         }
 
         private void ChargerDisable_MouseLeave(object sender, EventArgs e)
         {
-            UserRegs.ModifyBitColor(1, 2, Registers.BitColor.output_color);
+            UserRegs.ModifyBitColor(1, 2, Registers.BitColor.NoHighLight);
             SetStatusDefault();
         }
 
         private void ChargerDisable_MouseEnter(object sender, EventArgs e)
         {
-            UserRegs.ModifyBitColor(1, 2, Registers.BitColor.high_light);
+            UserRegs.ModifyBitColor(1, 2, Registers.BitColor.HighLight);
         }
 
         private void ChargerDisable_CheckedChanged(object sender, EventArgs e)
@@ -831,13 +831,13 @@ namespace BQ2415x11
             // rule.
             if (ChargerDisable.Checked)
             {
-                if (UserRegs.GetBitState(1, 2) == Registers.BitStates.bit_low)
-                    UserRegs.SetBitState(1, 2, Registers.BitStates.bit_high);
+                if (UserRegs.GetBitState(1, 2) == Registers.BitStates.Inactive)
+                    UserRegs.SetBitState(1, 2, Registers.BitStates.Active);
             }
             else
             {
-                if (UserRegs.GetBitState(1, 2) == Registers.BitStates.bit_high)
-                    UserRegs.SetBitState(1, 2, Registers.BitStates.bit_low);
+                if (UserRegs.GetBitState(1, 2) == Registers.BitStates.Active)
+                    UserRegs.SetBitState(1, 2, Registers.BitStates.Inactive);
             }
 
             UpdateShadow(1);
@@ -845,13 +845,13 @@ namespace BQ2415x11
 
         private void HighImpedanceMode_MouseLeave(object sender, EventArgs e)
         {
-            UserRegs.ModifyBitColor(1, 1, Registers.BitColor.output_color);
+            UserRegs.ModifyBitColor(1, 1, Registers.BitColor.NoHighLight);
             SetStatusDefault();
         }
 
         private void HighImpedanceMode_MouseEnter(object sender, EventArgs e)
         {
-            UserRegs.ModifyBitColor(1, 1, Registers.BitColor.high_light);
+            UserRegs.ModifyBitColor(1, 1, Registers.BitColor.HighLight);
         }
 
 

@@ -778,7 +778,7 @@ namespace BQ2415x11
         {
             // Bit 7 of test-mode register 1 is set in the bank, and the same bit is ORed onto the
             // shadow value sent to the device at the bank's offset.
-            tm.TestModeRegs.SetBitState(1, 7, Registers.BitStates.BitSet);
+            tm.TestModeRegs.SetBitState(1, 7, Registers.BitStates.Active);
             byte addr = (byte)i2c_address;
             RegistersTag tag = (RegistersTag)tm.TestModeRegs.Tag;
             byte data = 0x80;
@@ -910,7 +910,7 @@ namespace BQ2415x11
 
         private void CheckBox_BitChanged(Registers the_regs, BitFieldAssociation bf)
         {
-            if (the_regs.GetBitState(bf.reg_bit[0, 0], bf.reg_bit[0, 1]) == Registers.BitStates.BitSet)
+            if (the_regs.GetBitState(bf.reg_bit[0, 0], bf.reg_bit[0, 1]) == Registers.BitStates.Active)
             {
                 if (!((CheckBox)bf.ctrl).Checked)
                     ((CheckBox)bf.ctrl).Checked = true;
@@ -923,7 +923,7 @@ namespace BQ2415x11
         }
         private void LEDControl_BitChanged(Registers the_regs, BitFieldAssociation bf)
         {
-            if (the_regs.GetBitState(bf.reg_bit[0, 0], bf.reg_bit[0, 1]) == Registers.BitStates.BitSet)
+            if (the_regs.GetBitState(bf.reg_bit[0, 0], bf.reg_bit[0, 1]) == Registers.BitStates.Active)
             {
                 if (((LEDControl)bf.ctrl).Mode != LEDControl.ItemModes.NormalItem)
                     ((LEDControl)bf.ctrl).Mode = LEDControl.ItemModes.NormalItem;
@@ -940,7 +940,7 @@ namespace BQ2415x11
             // Row k of reg_bit gives bit k of the index. For example, two rows with only the
             // second set give index 2.
             for (int bit = 0; bit < bf.reg_bit.GetLength(0); bit++)
-                if (the_regs.GetBitState(bf.reg_bit[bit, 0], bf.reg_bit[bit, 1]) == Registers.BitStates.BitSet)
+                if (the_regs.GetBitState(bf.reg_bit[bit, 0], bf.reg_bit[bit, 1]) == Registers.BitStates.Active)
                     bits |= (1 << bit);
             // The selection changes only when the index is inside the item list and differs from
             // the current one, so no extra change events fire.
@@ -951,7 +951,7 @@ namespace BQ2415x11
         {
             int bits = 0;
             for (int bit = 0; bit < bf.reg_bit.GetLength(0); bit++)
-                if (the_regs.GetBitState(bf.reg_bit[bit, 0], bf.reg_bit[bit, 1]) == Registers.BitStates.BitSet)
+                if (the_regs.GetBitState(bf.reg_bit[bit, 0], bf.reg_bit[bit, 1]) == Registers.BitStates.Active)
                     bits |= (1 << bit);
 
             if ((((ListBox)bf.ctrl).Items.Count > bits) && (((ListBox)bf.ctrl).SelectedIndex != bits))

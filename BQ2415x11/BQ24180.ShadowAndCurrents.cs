@@ -109,7 +109,7 @@ namespace BQ2415x11
         {
             for (int i = 0; i < 3; i++)
             {
-                UserRegs.ModifyBitColor(4, i, Registers.BitColor.Selected);
+                UserRegs.ModifyBitColor(4, i, Registers.BitColor.HighLight);
             }
         }
 
@@ -117,7 +117,7 @@ namespace BQ2415x11
         {
             for (int i = 0; i < 3; i++)
             {
-                UserRegs.ModifyBitColor(4, i, Registers.BitColor.Normal);
+                UserRegs.ModifyBitColor(4, i, Registers.BitColor.NoHighLight);
             }
             SetStatusDefault();
         }
@@ -131,10 +131,10 @@ namespace BQ2415x11
         {
             for (int i = 3; i < 7; i++)
             {
-                UserRegs.ModifyBitColor(4, i, Registers.BitColor.Normal);
+                UserRegs.ModifyBitColor(4, i, Registers.BitColor.NoHighLight);
             }
             // When ic is 56, bit 3 is reset again after the loop, which already covered it.
-            if (ic == 56) UserRegs.ModifyBitColor(4, 3, Registers.BitColor.Normal);
+            if (ic == 56) UserRegs.ModifyBitColor(4, 3, Registers.BitColor.NoHighLight);
             SetStatusDefault();
         }
 
@@ -145,7 +145,7 @@ namespace BQ2415x11
         {
             for (int i = 3; i < 7; i++)
             {
-                UserRegs.ModifyBitColor(4, i, Registers.BitColor.Selected);
+                UserRegs.ModifyBitColor(4, i, Registers.BitColor.HighLight);
             }
         }
 
@@ -262,13 +262,13 @@ namespace BQ2415x11
                     // bit_val is set when the displayed bit is one. The bit is coloured
                     // NoSyncHighlight when it differs from the shadow bit.
                     int bit_val = 0;
-                    if (the_regs.GetBitState(reg_num, i) == Registers.BitStates.ONE)
+                    if (the_regs.GetBitState(reg_num, i) == Registers.BitStates.Active)
                     {
                         bit_val = (1 << i);
                     }
                     if (((bit_val ^ (myTag.shadow[reg_num] & (1 << i))) != 0))
                     {
-                        the_regs.ModifyBitColor(reg_num, i, Registers.BitColor.NoSyncHighlight);
+                        the_regs.ModifyBitColor(reg_num, i, Registers.BitColor.NoSyncHighLight);
                     }
                     else
                     {

@@ -78,10 +78,7 @@ namespace LorreVia.Registers
             HighLight,
             NoSyncHighLight,
             Synced,
-            NoHighLight,
-            HOVER = HighLight, high_light = HighLight, Selected = HighLight, REGREADONLY = HighLight,
-            NORMAL = NoHighLight, Normal = NoHighLight, output_color = NoHighLight, REGBIT = NoHighLight,
-            NoSyncHighlight = NoSyncHighLight, REGWRCTRL = NoSync, REGSYNC = Synced, enabled_color = Default
+            NoHighLight
         }
 
         public enum BitStates
@@ -89,10 +86,7 @@ namespace LorreVia.Registers
             Unknown,
             NoCare,
             Active,
-            Inactive,
-            bit_high = Active, ONE = Active, BitSet = Active, OK = Active,
-            bit_low = Inactive, ZERO = Inactive, zero = Inactive, PENDING_WRITE = Inactive,
-            UNDEFINED = Unknown
+            Inactive
         }
 
         public enum BitType
