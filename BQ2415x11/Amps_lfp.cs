@@ -10,7 +10,7 @@ namespace BQ2415x11
     class Amps_lfp
     {
         // Current table
-        public short[] i_table = new short[] {  new short(),   450,  550,  600,  690,  780,  900,  950, 1000,
+        public short[] i_table = new short[] {  0,   450,  550,  600,  690,  780,  900,  950, 1000,
                                                       1100, 2000, 3000, 3400, 4000, 5800, 6150, 7500};
         public AmpsValues list = new AmpsValues();
     }

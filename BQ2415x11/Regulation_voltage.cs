@@ -10,7 +10,7 @@ namespace BQ2415x11
     class Regulation_voltage
     {
         // Voltage table
-        public short[] v_table = new short[] {  new short(), 4200, 4350, 4370, 4400, 4650};
+        public short[] v_table = new short[] {  0, 4200, 4350, 4370, 4400, 4650};
         
         // Voltage list
         public VoltValues list = new VoltValues();
