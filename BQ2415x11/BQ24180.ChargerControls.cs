@@ -114,12 +114,12 @@ namespace BQ2415x11
         /// </summary>
         private void setRegWithNewValue(int reg, int index, int offset, int mask)
         {
-            long aVariableValue = this.UserRegs.GetRegisterValue(reg);
-            byte aVariableValueShift = Convert.ToByte(aVariableValue &mask);
-            byte aIndexValueShift = Convert.ToByte(index << offset);
-            aIndexValueShift = Convert.ToByte(aIndexValueShift | aVariableValueShift);
+            long regValue = this.UserRegs.GetRegisterValue(reg);
+            byte keptBits = Convert.ToByte(regValue &mask);
+            byte newValue = Convert.ToByte(index << offset);
+            newValue = Convert.ToByte(newValue | keptBits);
 
-            this.UserRegs.SetRegisterValue(reg, aIndexValueShift);
+            this.UserRegs.SetRegisterValue(reg, newValue);
         }
 
         #region SBYRESET register
@@ -170,43 +170,43 @@ namespace BQ2415x11
 
         private void comboBoxSpecialChargeVoltage_SelectedIndexChanged(object sender, System.EventArgs e)
         {
-            long aVariableValue = this.UserRegs.GetRegisterValue(5);
+            long regValue = this.UserRegs.GetRegisterValue(5);
             // Writes only when the field differs from the selection, so re-selecting the current
             // value does not call UpdateShadow.
-            if ((aVariableValue & 0x07) != this.comboBoxSpecialChargeVoltage.SelectedIndex)
+            if ((regValue & 0x07) != this.comboBoxSpecialChargeVoltage.SelectedIndex)
             {
                 // 0xF8 keeps bits 3–7 and replaces bits 0–2 with the index. Example: 0x5A with
                 // index 3 gives 0x58 | 0x03 = 0x5B. Only indices 0–7 fit the field.
-                aVariableValue = (aVariableValue & (long)0xF8) | (byte)this.comboBoxSpecialChargeVoltage.SelectedIndex;
-                this.UserRegs.SetRegisterValue(5, aVariableValue);
+                regValue = (regValue & 0xF8) | (byte)this.comboBoxSpecialChargeVoltage.SelectedIndex;
+                this.UserRegs.SetRegisterValue(5, regValue);
                 UpdateShadow(5);
             }
         }
 
         private void comboBoxMaximumBatteryRegulationVoltage_SelectedIndexChanged(object sender, System.EventArgs e)
         {
-            long aVariableValue = this.UserRegs.GetRegisterValue(6);
-            if ((aVariableValue & 0x0F) != this.comboBoxMaximumBatteryRegulationVoltage.SelectedIndex)
+            long regValue = this.UserRegs.GetRegisterValue(6);
+            if ((regValue & 0x0F) != this.comboBoxMaximumBatteryRegulationVoltage.SelectedIndex)
             {
                 // 0xF0 keeps the upper nibble and replaces bits 0–3. Example: 0x37 with index 9
                 // gives 0x30 | 0x09 = 0x39. Only indices 0–15 fit the field.
-                aVariableValue = (aVariableValue & (long)0xF0) | (byte)this.comboBoxMaximumBatteryRegulationVoltage.SelectedIndex;
-                this.UserRegs.SetRegisterValue(6, aVariableValue);
+                regValue = (regValue & 0xF0) | (byte)this.comboBoxMaximumBatteryRegulationVoltage.SelectedIndex;
+                this.UserRegs.SetRegisterValue(6, regValue);
                 UpdateShadow(6);
             }
         }
 
         private void comboBoxMaximumChargeCurrent_SelectedIndexChanged(object sender, System.EventArgs e)
         {
-            long aVariableValue = this.UserRegs.GetRegisterValue(6);
+            long regValue = this.UserRegs.GetRegisterValue(6);
             // This field is the upper nibble of register 6, the same bits 4–7 that the
             // sense-voltage hover highlights.
-            if (((aVariableValue >> 4) & 0x0F) != this.comboBoxMaximumChargeCurrent.SelectedIndex)
+            if (((regValue >> 4) & 0x0F) != this.comboBoxMaximumChargeCurrent.SelectedIndex)
             {
                 // 0x0F keeps the lower nibble and puts the index in bits 4–7. Example: 0x37 with
                 // index 5 gives 0x07 | 0x50 = 0x57.
-                aVariableValue =( aVariableValue & (long)0x0F) | (byte)(this.comboBoxMaximumChargeCurrent.SelectedIndex << 4);
-                this.UserRegs.SetRegisterValue(6, aVariableValue);
+                regValue = (regValue & 0x0F) | (byte)(this.comboBoxMaximumChargeCurrent.SelectedIndex << 4);
+                this.UserRegs.SetRegisterValue(6, regValue);
                 UpdateShadow(6);
             }
         }
@@ -627,14 +627,14 @@ namespace BQ2415x11
 
         private void SafetyTimerLimitcomboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
-            long aVariableValue = this.UserRegs.GetRegisterValue(7);
+            long regValue = this.UserRegs.GetRegisterValue(7);
             // Compares bits 5–6 with the selection and writes only when they differ.
-            if (((aVariableValue >> 5) & 0x03) != this.SafetyTimerLimitcomboBox.SelectedIndex)
+            if (((regValue >> 5) & 0x03) != this.SafetyTimerLimitcomboBox.SelectedIndex)
             {
                 // 0x9F keeps bits 0–4 and 7 and replaces bits 5–6. Example: 0xFF with index 1
                 // gives 0x9F | 0x20 = 0xBF. Only indices 0–3 fit the field.
-                aVariableValue = (aVariableValue & (long)0x9F) | (byte)(this.SafetyTimerLimitcomboBox.SelectedIndex << 5);
-                this.UserRegs.SetRegisterValue(7, aVariableValue);
+                regValue = (regValue & 0x9F) | (byte)(this.SafetyTimerLimitcomboBox.SelectedIndex << 5);
+                this.UserRegs.SetRegisterValue(7, regValue);
                 UpdateShadow(7);
             }
         }

@@ -269,7 +269,7 @@ namespace BQ2415x11
                 {
                     // 0xFC clears bits 2-7 before the new index is ORed in, so earlier field bits
                     // cannot survive the OR.
-                    regValue &= ~(long)(0xFC);
+                    regValue &= ~0xFC;
                     // Bits 2-7 hold the combo index, and bits 0-1 are kept. For example, register
                     // 0x03 with index 5 gives 0x03 | (5 << 2) = 0x17.
                     regValue = (byte)regValue | (byte)((BattRegulationVoltageComboBox.SelectedIndex & 63) << 2);
@@ -304,7 +304,7 @@ namespace BQ2415x11
             if (((regValue >> 4) & 3) != DCOUTCurrentLimitComboBox.SelectedIndex)
             {
                 // 0x30 clears bits 4-5 before the new 2-bit value is placed there.
-                regValue &= ~(long)(0x30);
+                regValue &= ~0x30;
                 regValue = (byte)regValue | (byte)((DCOUTCurrentLimitComboBox.SelectedIndex & 3) << 4);
                 UserRegs.SetRegisterValue(1, regValue);
                 UpdateShadow(1);
@@ -335,7 +335,7 @@ namespace BQ2415x11
             {
                 // 0xC0 clears bits 6-7. For example, register 0x45 with index 2 gives 0x05 | 0x80
                 // = 0x85.
-                regValue &= ~(long)(0xC0);
+                regValue &= ~0xC0;
                 regValue = (byte)regValue | (byte)((InputCurrentLimitComboBox.SelectedIndex & 3) << 6);
                 UserRegs.SetRegisterValue(1, regValue);
                 UpdateShadow(1);
@@ -678,9 +678,6 @@ namespace BQ2415x11
                             // changes, so the handler is called directly to make sure
                             // UpdateShadow(1) runs every time.
                             HighImpedanceMode_CheckedChanged(HighImpedanceMode, null);
-                            // Setting Checked raises CheckedChanged only when the value actually
-                            // changes, so the handler is called directly to make sure
-                            // UpdateShadow(1) runs every time.
                             break;
                         case 2:
                             if (UserRegs.GetBitState(e.reg, e.bit) == Registers.BitStates.Active)
@@ -774,10 +771,6 @@ namespace BQ2415x11
                         ForceUpdate(2, UserRegs);
                     break;
                 case 3:
-                    {
-                        long temp = UserRegs.GetRegisterValue(3);
-                        Int16 regValue = Convert.ToInt16(temp & 0x07);
-                    }
                     if (this.ImmediateUpdatesButton.Checked == true)
                         ForceUpdate(3, UserRegs);
                     break;

@@ -18,10 +18,8 @@ namespace BQ2415x11
                     return;
                 else
                 {
-                    // Bit 0 of test-mode register 0 is cleared with the other bits kept. The
-                    // unchecked cast is needed because ~0x01 is a negative int constant being
-                    // widened to long.
-                    tm.TestModeRegs.SetRegisterValue(0, tm.TestModeRegs.GetRegisterValue(0) & unchecked((long)~0x01));
+                    // Bit 0 of test-mode register 0 is cleared with the other bits kept.
+                    tm.TestModeRegs.SetRegisterValue(0, tm.TestModeRegs.GetRegisterValue(0) & ~0x01);
                     // The cleared bit is written to the device at once so DigTest is off before
                     // the trim registers are written below.
                     UpdateShadow(0, true, tm.TestModeRegs);
@@ -372,7 +370,7 @@ namespace BQ2415x11
                 return false;
             }
 
-            Registers the_regs = GetRegs((int)reg_num);
+            Registers the_regs = GetRegs(reg_num);
             RegistersTag tag;
 
             if (the_regs != null)
