@@ -214,7 +214,7 @@ namespace ClassLibrary1
 			set
 			{
 				_DeviceAddressMax = (byte)(value & 0x7f);
-				DevAddress.Maximum = (decimal)_DeviceAddressMax;
+				DevAddress.Maximum = _DeviceAddressMax;
 			}
 
 		}
@@ -227,7 +227,7 @@ namespace ClassLibrary1
 			set
 			{
 				_DeviceAddressMin = (byte)(value & 0x7f);
-				DevAddress.Minimum = (decimal)_DeviceAddressMin;
+				DevAddress.Minimum = _DeviceAddressMin;
 			}
 
 		}
@@ -240,7 +240,7 @@ namespace ClassLibrary1
 			set
 			{
 				_RegisterAddressMax = value;
-				DevRegister.Maximum = (decimal)_RegisterAddressMax;
+				DevRegister.Maximum = _RegisterAddressMax;
 			}
 
 		}
@@ -253,7 +253,7 @@ namespace ClassLibrary1
 			set
 			{
 				_RegisterAddressMin = value;
-				DevRegister.Minimum = (decimal)_RegisterAddressMin;
+				DevRegister.Minimum = _RegisterAddressMin;
 			}
 
 		}
@@ -487,7 +487,7 @@ namespace ClassLibrary1
 
 		void ReadButton_Click(object sender, EventArgs e)
 		{
-			this.DevData.Value = (decimal)this.ReadI2CByte((byte)this.DevAddress.Value,
+			this.DevData.Value = this.ReadI2CByte((byte)this.DevAddress.Value,
 				(byte)this.DevRegister.Value);
 		}
 
@@ -1218,8 +1218,8 @@ namespace ClassLibrary1
 				// The device address comes from the DevAddress control, not from cmd. Callers such
 				// as WriteI2CByte must set DevAddress.Value before executing.
 				case USBCommands.WriteReg:
-					this.DevRegister.Value = (decimal)cmd.parm1;
-					this.DevData.Value = (decimal)cmd.parm2;
+					this.DevRegister.Value = cmd.parm1;
+					this.DevData.Value = cmd.parm2;
 					if (USBConnected)
 						st = USB.i2cWriteByteToRegister((byte)this.DevAddress.Value, (byte)cmd.parm1, (byte)cmd.parm2);
 					TotalRegWrites++;
@@ -1228,7 +1228,7 @@ namespace ClassLibrary1
 						+ " -- Total Register Writes = " + TotalRegWrites.ToString() + "\n";
 					break;
 				case USBCommands.ReadReg:
-					this.DevRegister.Value = (decimal)cmd.parm1;
+					this.DevRegister.Value = cmd.parm1;
 					if (USBConnected)
 					{
 						st = USB.i2cReadByteFromRegister((byte)this.DevAddress.Value, (byte)cmd.parm1, ref read_val);
@@ -1239,7 +1239,7 @@ namespace ClassLibrary1
 						cmd.parm2 = 0;
 					}
 
-					this.DevData.Value = (decimal)cmd.parm2;
+					this.DevData.Value = cmd.parm2;
 					TotalRegReads++;
 
 					disp += "Read Register: Addr = " + ((int)this.DevAddress.Value).ToString("X2") + ", Reg = " + cmd.parm1.ToString("X2") + ", Data = " + cmd.parm2.ToString("X2") + ", Status = " + st.ToString()
@@ -1426,7 +1426,7 @@ namespace ClassLibrary1
 
 						if (w_count != 0)
 						{
-							this.DevRegister.Value = (decimal)wr_addr;
+							this.DevRegister.Value = wr_addr;
 							// Addresses are stored in 8-bit form with the R/W bit at bit 0, so
 							// they are shifted right by one for display. Example: 0x90 is shown as
 							// 48.
@@ -1447,7 +1447,7 @@ namespace ClassLibrary1
 
 						if (r_count != 0)
 						{
-							this.DevRegister.Value = (decimal)rd_addr;
+							this.DevRegister.Value = rd_addr;
 							// After the access, the low 6 bits of data[0] hold the number of bytes
 							// received, and the data starts at data[2]. Math.Min keeps the dump
 							// inside the buffer.
@@ -1691,7 +1691,7 @@ namespace ClassLibrary1
 		public void
 		WriteI2CByte(byte dev_addr, byte reg_addr, byte reg_val)
 		{
-			this.DevAddress.Value = (decimal)(dev_addr & 0x7f);
+			this.DevAddress.Value = dev_addr & 0x7f;
 			USBCommand cmd = new USBCommand(USBCommands.WriteReg);
 
 			cmd.parm1 = reg_addr;
@@ -1703,7 +1703,7 @@ namespace ClassLibrary1
 		public byte
 		ReadI2CByte(byte dev_addr, byte reg_addr)
 		{
-			this.DevAddress.Value = (decimal)(dev_addr & 0x7f);
+			this.DevAddress.Value = dev_addr & 0x7f;
 			USBCommand cmd = new USBCommand(USBCommands.ReadReg);
 
 			cmd.parm1 = reg_addr;
@@ -1715,7 +1715,7 @@ namespace ClassLibrary1
 		public void
 		GenericWriteI2C(byte dev_addr, byte[] data)
 		{
-			this.DevAddress.Value = (decimal)(dev_addr & 0x7f);
+			this.DevAddress.Value = dev_addr & 0x7f;
 			USBCommand cmd = new USBCommand(USBCommands.GenericWrite, data.Length + 1);
 
 			cmd.data[0] = dev_addr;
@@ -1728,7 +1728,7 @@ namespace ClassLibrary1
 		public byte[]
 		GenericReadI2C(byte dev_addr, byte [] write_data, byte read_cnt)
 		{
-			this.DevAddress.Value = (decimal)(dev_addr & 0x7f);
+			this.DevAddress.Value = dev_addr & 0x7f;
 			USBCommand cmd = new USBCommand(USBCommands.GenericRead, 64);
 
 			cmd.parm1 = dev_addr;
@@ -1749,7 +1749,7 @@ namespace ClassLibrary1
 		public bool
 		WriteI2C(byte dev_addr, byte command, byte[] data)
 		{
-			this.DevAddress.Value = (decimal)(dev_addr & 0x7f);
+			this.DevAddress.Value = dev_addr & 0x7f;
 			USBCommand cmd = new USBCommand(USBCommands.GenericWrite, data.Length + 2);
 
 			cmd.data[0] = dev_addr;
@@ -1769,7 +1769,7 @@ namespace ClassLibrary1
 		{
 			byte cm = data[0];
 
-			this.DevAddress.Value = (decimal)(dev_addr & 0x7f);
+			this.DevAddress.Value = dev_addr & 0x7f;
 			USBCommand cmd = new USBCommand(USBCommands.GenericRead, 64);
 
 			cmd.parm1 = dev_addr;

@@ -710,7 +710,7 @@ namespace LorreVia
             if(l < s.Length && s[l] != '.')
             {
                 res = ParseIntegerValue(out i, s, ref l, ref c, ref k) ;
-                result = (double)i ;
+                result = i ;
                 if(res != ParseResult.OK)
                     return res ;
             }
