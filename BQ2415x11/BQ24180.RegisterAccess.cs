@@ -353,7 +353,6 @@ namespace BQ2415x11
 
         private void enableTestModeToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            int address = i2c_address;
             if (enableTestModeToolStripMenuItem.Checked)
             {
                 DialogResult dr = DialogResult.Yes;
@@ -365,9 +364,9 @@ namespace BQ2415x11
                     // Bit 7 is set in the shadow copy first, so the byte written keeps the other
                     // bits of test register 0.
                     tm.shadow_regs[0] |= 0x80;
-                    usb.WriteI2CByte((byte)address, 0x07, tm.shadow_regs[0]);  // enter test mode
+                    usb.WriteI2CByte((byte)i2c_address, 0x07, tm.shadow_regs[0]);  // enter test mode
                     // Bit 7 of register 0x07 reading back as zero is taken as failed entry.
-                    if ((usb.ReadI2CByte((byte)address, 0x07) & 0x80) == 0)  // check to see if we are in test mode
+                    if ((usb.ReadI2CByte((byte)i2c_address, 0x07) & 0x80) == 0)  // check to see if we are in test mode
                     {
                         dr = MessageBox.Show("Unable to enter Test Mode.\nCheck to make sure the CSOUT pin is pulled to a negative level.\nWould you like to try to enter test mode again?", "Test Mode Entry Failed...", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation);
                         if (dr == DialogResult.No)
@@ -435,7 +434,7 @@ namespace BQ2415x11
                     // Only bit 7 is cleared in the shadow byte; the other bits are sent back
                     // unchanged.
                     tm.shadow_regs[0] &= 0x7f;
-                    usb.WriteI2CByte((byte)address, 0x07, tm.shadow_regs[0]);  // exit test mode (deassert bit)
+                    usb.WriteI2CByte((byte)i2c_address, 0x07, tm.shadow_regs[0]);  // exit test mode (deassert bit)
                 }
             }
         }
@@ -491,7 +490,7 @@ namespace BQ2415x11
         /// </summary>
         private void RevertReg(Registers the_regs, int i)
         {
-            RegistersTag rtag = (RegistersTag)((Control)the_regs).Tag;
+            RegistersTag rtag = (RegistersTag)the_regs.Tag;
             UpdateFromReg = true;
             the_regs.SetRegisterValue(i, rtag.shadow[i]);
             for (int j = 0; j < the_regs.BitCount; j++)
@@ -552,7 +551,7 @@ namespace BQ2415x11
             u.data[3] = first_reg;
             u.data[4] = last_reg;
             usb.ExecuteUSBCommand(ref u);
-            RegistersTag rtag = (RegistersTag)((Control)the_regs).Tag;
+            RegistersTag rtag = (RegistersTag)the_regs.Tag;
             for (int i = 0; i < UserRegs.RegCount; i++)
             {
                 // Register bytes start at data[2] in the reply, so register i comes from data[i +
@@ -599,7 +598,7 @@ namespace BQ2415x11
 
         private void ReadRegister(byte reg, Registers the_regs, long mask)
         {
-            RegistersTag rtag = (RegistersTag)((Control)the_regs).Tag;
+            RegistersTag rtag = (RegistersTag)the_regs.Tag;
             // Without a USB connection no read happens, but the display is still redrawn from the
             // existing shadow.
             if (usb.USBConnected)

@@ -245,10 +245,9 @@ namespace BQ2415x11
                 if (force_update || myTag.shadow[reg_num] != the_regs.GetRegisterValue(reg_num))
                 {
                     myTag.shadow[reg_num] = (byte)the_regs.GetRegisterValue(reg_num);
-                    int address = i2c_address;
                     // The chip address is register index plus the tag offset. For example, with
                     // offset 0x10, reg_num 4 is written to address 0x14.
-                    usb.WriteI2CByte((byte)address, (byte)(reg_num + myTag.offset), (byte)the_regs.GetRegisterValue(reg_num));
+                    usb.WriteI2CByte((byte)i2c_address, (byte)(reg_num + myTag.offset), (byte)the_regs.GetRegisterValue(reg_num));
                 }
                 for (int i = 0; i < the_regs.BitCount; i++)
                 {
@@ -292,8 +291,7 @@ namespace BQ2415x11
         {
             RegistersTag myTag = (RegistersTag)the_regs.Tag;
             myTag.shadow[reg_num] = (byte)the_regs.GetRegisterValue(reg_num);
-            int address = i2c_address;
-            usb.WriteI2CByte((byte)address, (byte)(reg_num + myTag.offset), (byte)the_regs.GetRegisterValue(reg_num));
+            usb.WriteI2CByte((byte)i2c_address, (byte)(reg_num + myTag.offset), (byte)the_regs.GetRegisterValue(reg_num));
             for (int i = 0; i < the_regs.BitCount; i++)
             {
                 the_regs.SetBitColor(reg_num, i, Registers.BitColor.HighLight);
@@ -366,7 +364,7 @@ namespace BQ2415x11
                         // For example, i = 0 with gain 68 gives 100*374/68 = 550 mA. i = 10 with
                         // gain 100 gives 100*1054/100 = 1054, shown as "1.05 A". The ic 56 and ic
                         // 53 branches compute the same thing.
-                        double curr = (100 * (((double)i) * 68.0 + 374.0)) / gain;
+                        double curr = (100 * (i * 68.0 + 374.0)) / gain;
                         // Assigning Items[i] needs at least 11 existing entries, or it throws.
                         comboBoxMaximumChargeCurrent.Items[i] = curr.ToString("f0") + " mA";
                         if (curr > 1000.0)
@@ -379,7 +377,7 @@ namespace BQ2415x11
                 {
                     for (int i = 0; i < 11; i++)
                     {
-                        double curr = (100 * (((double)i) * 68.0 + 374.0)) / gain;
+                        double curr = (100 * (i * 68.0 + 374.0)) / gain;
                         comboBoxMaximumChargeCurrent.Items[i] = curr.ToString("f0") + " mA";
                         if (curr > 1000.0)
                         {
@@ -410,7 +408,7 @@ namespace BQ2415x11
             {
                 // The charge current is a sense voltage over the resistor. For example, i = 0 at
                 // 0.1 ohm gives 0.0374 / 0.1 = 374 mA, and each step adds 6.8 mV / R.
-                double val = (((double)i * 0.0068) + 0.0374) / RSenseParser.Value;
+                double val = ((i * 0.0068) + 0.0374) / RSenseParser.Value;
                 ChargeCurrentComboBox.Items.Add(NumericParser.FormatEngineeringNumber(val, 3, "A"));
             }
             ChargeCurrentComboBox.SelectedIndex = s;
@@ -425,7 +423,7 @@ namespace BQ2415x11
             {
                 // The termination current is (i+1) * 1.7 mV / R. For example, at 0.1 ohm it runs
                 // from 17 mA to 136 mA over 8 steps.
-                double val = ((double)i + 1) * 0.0017 / RSenseParser.Value;
+                double val = (i + 1) * 0.0017 / RSenseParser.Value;
                 TerminationCurrentComboBox.Items.Add(NumericParser.FormatEngineeringNumber(val, 4, "A"));
             }
             TerminationCurrentComboBox.SelectedIndex = s;
