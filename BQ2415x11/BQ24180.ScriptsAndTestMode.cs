@@ -593,16 +593,14 @@ namespace BQ2415x11
             tmAutoUpdatePulse.Start();
             tm.AutoUpdateStrobeLED.Mode = LEDControl.ItemModes.NormalItem;
 
-            byte addr = (byte)i2c_address;
-            usb_swiss_army_knife.USBCommands cmd = usb_swiss_army_knife.USBCommands.GeneralAccess;
             // The buffer holds 8 + 52 bytes, so AutoUpdateCount must stay small enough that the
             // data after the header fits.
-            usb_swiss_army_knife.USBCommand usb_cmd = new usb_swiss_army_knife.USBCommand(cmd, 8 + 52);
+            usb_swiss_army_knife.USBCommand usb_cmd = new usb_swiss_army_knife.USBCommand(usb_swiss_army_knife.USBCommands.GeneralAccess, 8 + 52);
 
             usb_cmd.data[0] = 0xFC;
             // The 7-bit I2C address is shifted left one bit to form the address byte, for example
             // 0x6B gives 0xD6.
-            usb_cmd.data[1] = (byte)(addr * 2);
+            usb_cmd.data[1] = (byte)(i2c_address * 2);
             usb_cmd.data[2] = 0x01;
             usb_cmd.data[3] = (byte)tm.AutoUpdateAddress.Value;
             usb_cmd.data[4] = (byte)tm.AutoUpdateCount.Value;
@@ -674,7 +672,6 @@ namespace BQ2415x11
             }
             else
             {
-                tm.AutoUpdatRate.Enabled = false;
                 tm.AutoUpdatRate.Enabled = false;
                 tm.AutoUpdateAddress.Enabled = false;
                 tm.AutoUpdateCount.Enabled = false;
@@ -777,12 +774,11 @@ namespace BQ2415x11
             // Bit 7 of test-mode register 1 is set in the bank, and the same bit is ORed onto the
             // shadow value sent to the device at the bank's offset.
             tm.TestModeRegs.SetBitState(1, 7, Registers.BitStates.Active);
-            byte addr = (byte)i2c_address;
             RegistersTag tag = (RegistersTag)tm.TestModeRegs.Tag;
             byte data = 0x80;
             data |= tag.shadow[1];
 
-            usb.WriteI2CByte(addr, (byte)(1 + tag.offset), data);
+            usb.WriteI2CByte((byte)i2c_address, (byte)(1 + tag.offset), data);
         }
 
         private void Registers_WriteRegister(object sender, RegisterEvent e)
