@@ -437,40 +437,40 @@ namespace LorreVia
         {
             // Index 8 is the space for no prefix; each step either way is a factor of 1000, so 'k'
             // sits at 9 and 'm' at 7.
-            string engd = "yzafpnum kMGTPEZY" ;
-            int etmp = 8 ;
-            double tmp = n ;
-            if(tmp == 0)
+            string prefixes = "yzafpnum kMGTPEZY" ;
+            int prefix_index = 8 ;
+            double mantissa = n ;
+            if(mantissa == 0)
             {
             }
-            else if(tmp < 0)	// handle a negative number
+            else if(mantissa < 0)	// handle a negative number
             {
-                while(tmp <= -1000)
+                while(mantissa <= -1000)
                 {
-                    tmp /= 1000 ;
-                    etmp++ ;
+                    mantissa /= 1000 ;
+                    prefix_index++ ;
                 }
-                // Brings the mantissa into the range -1000 < tmp <= -1, e.g. -0.0045 becomes -4.5
-                // with etmp 7, shown as "-4.5 m".
-                while(tmp > -1)
+                // Brings the mantissa into the range -1000 < mantissa <= -1, e.g. -0.0045 becomes
+                // -4.5 with prefix_index 7, shown as "-4.5 m".
+                while(mantissa > -1)
                 {
-                    tmp *= 1000 ;
-                    etmp-- ;
+                    mantissa *= 1000 ;
+                    prefix_index-- ;
                 }
             }
             else	// handle a positive number
             {
-                // Brings the mantissa into 1 <= tmp < 1000, e.g. 4700 becomes 4.7 with etmp 9,
-                // shown as "4.7 k".
-                while(tmp >= 1000)
+                // Brings the mantissa into 1 <= mantissa < 1000, e.g. 4700 becomes 4.7 with
+                // prefix_index 9, shown as "4.7 k".
+                while(mantissa >= 1000)
                 {
-                    tmp /= 1000 ;
-                    etmp++ ;
+                    mantissa /= 1000 ;
+                    prefix_index++ ;
                 }
-                while(tmp < 1)
+                while(mantissa < 1)
                 {
-                    tmp *= 1000 ;
-                    etmp-- ;
+                    mantissa *= 1000 ;
+                    prefix_index-- ;
                 }
             }
             if(unit == null)
@@ -480,7 +480,7 @@ namespace LorreVia
 
             // Outside the yocto to yotta range there is no prefix letter, so the plain number is
             // returned instead.
-            if(etmp < 0 || etmp > 16)
+            if(prefix_index < 0 || prefix_index > 16)
             {
                 return n.ToString() + " " + unit ;
             }
@@ -488,11 +488,11 @@ namespace LorreVia
             {
                 // The format gets one leading zero for each digit before the point, one to three.
                 string frm = "0" ;
-                if(Math.Abs(tmp) >= 10)
+                if(Math.Abs(mantissa) >= 10)
                 {
                     frm += "0" ;
                 }
-                if(Math.Abs(tmp) >= 100)
+                if(Math.Abs(mantissa) >= 100)
                 {
                     frm += "0" ;
                 }
@@ -500,7 +500,7 @@ namespace LorreVia
                 // point takes a character in the Substring below.
                 if(digs > frm.Length)
                 {
-                    tmp = Math.Round(tmp, digs - frm.Length) ;
+                    mantissa = Math.Round(mantissa, digs - frm.Length) ;
                     frm += "." ;
                     digs++ ;
                 }
@@ -511,12 +511,12 @@ namespace LorreVia
                 }
                 // A minus sign takes one more character, and a text with no decimal point keeps
                 // all its integer digits, e.g. 470 with digs 2 stays "470".
-                if(tmp < 0)
+                if(mantissa < 0)
                     digs++ ;
-                string txt = tmp.ToString(frm) ;
+                string txt = mantissa.ToString(frm) ;
                 if(txt.IndexOf('.') < 0)
                     digs = txt.Length ;
-                if(etmp == 8)
+                if(prefix_index == 8)
                 {
                     // The Substring cuts the text to exactly digs characters.
                     return txt.Substring(0,digs) + 
@@ -525,18 +525,18 @@ namespace LorreVia
                 else
                 {
                     return txt.Substring(0,digs) + 
-                        " " + engd.Substring(etmp,1) + unit ;
+                        " " + prefixes.Substring(prefix_index,1) + unit ;
                 }
             }
             else
             {
-                if(etmp == 8)
+                if(prefix_index == 8)
                 {
-                    return tmp.ToString() + " " + unit ;
+                    return mantissa.ToString() + " " + unit ;
                 }
                 else
                 {
-                    return tmp.ToString() + " " + engd.Substring(etmp,1) + unit ;
+                    return mantissa.ToString() + " " + prefixes.Substring(prefix_index,1) + unit ;
                 }
             }
         }

@@ -1673,12 +1673,12 @@ namespace LorreVia.Registers
             for (rp = 0; rp < bits_per_register; rp++)
             {
                 reg_bits[rp].Size = new System.Drawing.Size(bit_button_width, bit_button_height);
-                int ab = reg_label_width  + reg_button_height  + button_width;
+                int left = reg_label_width  + reg_button_height  + button_width;
                 // Bit 0 is placed rightmost and the highest bit leftmost, matching the usual
                 // MSB-first reading. With 4 bits, bit 0 sits at offset 3 * width and bit 3 at
                 // offset 0 past the buttons.
-                ab += (bits_per_register - rp - 1) * bit_button_width;
-                reg_bits[rp].Location = new System.Drawing.Point(ab, 0);
+                left += (bits_per_register - rp - 1) * bit_button_width;
+                reg_bits[rp].Location = new System.Drawing.Point(left, 0);
             }
 
             for (rp = 0; rp < number_of_registers; rp++)
@@ -1725,9 +1725,9 @@ namespace LorreVia.Registers
                         the_regs[reg2, bit].BorderStyle = BorderStyle.FixedSingle;
                     }
                     the_regs[reg2, bit].Size = new System.Drawing.Size(bit_button_width, reg_label_height);
-                    int ab = reg_label_width + reg_button_height + button_width;
-                    ab += (bits_per_register - bit - 1) * bit_button_width;
-                    the_regs[reg2, bit].Location = new System.Drawing.Point(ab, reg2 * reg_label_height + bit_button_height);
+                    int left = reg_label_width + reg_button_height + button_width;
+                    left += (bits_per_register - bit - 1) * bit_button_width;
+                    the_regs[reg2, bit].Location = new System.Drawing.Point(left, reg2 * reg_label_height + bit_button_height);
                     // Each bit label carries a bit_tag holding its own coordinates. Handlers and
                     // RemoveControl read the position from it rather than searching the grid.
                     the_regs[reg2, bit].Tag = new bit_tag();
